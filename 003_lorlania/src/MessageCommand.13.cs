@@ -5,7 +5,7 @@ using System;
 /// with fixed field numbers. A number used in Write must be read back under the same number in Read
 /// and by every peer, so renumbering or reusing a number breaks existing data and other clients.
 /// </summary>
-public sealed class MessageCommand : ProtoBuf.Meta.TypeModel
+public sealed partial class MessageCommand : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads a LoginResponse from the current message or sub-item, merging into obj when it is not

@@ -54,497 +54,497 @@ public sealed partial class MessageCommand : TypeModel {
                     ProtoReader.NoteObject(obj = new global::lorlania.Message(), source);
                 }
                 // The wire number is translated to ServiceEnum case by case rather than cast.
-                // Numbers 1 to 162 map in ascending order, so 14 becomes SE_USER_GATE_SERVER and
-                // 162 becomes SE_SERVICE_SERVER. A service added to the enum needs a new case
+                // Numbers 1 to 162 map in ascending order, so 14 becomes GetUserWorldMapHandler and
+                // 162 becomes GetUserPartnerChipsHandler. A service added to the enum needs a new case
                 // here, or any message naming it fails to decode.
                 num2 = source.ReadInt32();
                 switch (num2)
                 {
                 case 1:
-                    val2 = global::lorlania.ServiceEnum.SE_LUA_SERVER;
+                    val2 = global::lorlania.ServiceEnum.InitBaseDataHandler;
                     break;
                 case 2:
-                    val2 = global::lorlania.ServiceEnum.SE_SYSTEM_SERVER;
+                    val2 = global::lorlania.ServiceEnum.LoginHandler;
                     break;
                 case 3:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.LoginRegisterHandler;
                     break;
                 case 4:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_OTHER_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.ChooseServerHandler;
                     break;
                 case 5:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_AGENT_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.NoticeHandler;
                     break;
                 case 6:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_COIN_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.CreateRoleHandler;
                     break;
                 case 7:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_BANK_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.RandomNameHandler;
                     break;
                 case 8:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_MALLS_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.RepairHandler;
                     break;
                 case 9:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_GIVE_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.BatchRepairHandler;
                     break;
                 case 10:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_BUFF_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.ResolveHandler;
                     break;
                 case 11:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_FISHMONEY_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.DeployHandler;
                     break;
                 case 12:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_BEANMONEY_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetUserInfoHandler;
                     break;
                 case 13:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_VIP_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetMachineUserInfoHandler;
                     break;
                 case 14:
-                    val2 = global::lorlania.ServiceEnum.SE_USER_GATE_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetUserWorldMapHandler;
                     break;
                 case 15:
-                    val2 = global::lorlania.ServiceEnum.SE_BILL_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetMachineUserWorldMapHandler;
                     break;
                 case 16:
-                    val2 = global::lorlania.ServiceEnum.SE_DATA_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetWorldMapStateHandler;
                     break;
                 case 17:
-                    val2 = global::lorlania.ServiceEnum.SE_DATA_ADAPTOR_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetAliancesHandler;
                     break;
                 case 18:
-                    val2 = global::lorlania.ServiceEnum.SE_DATA_PUSH_TASK_SERVER;
+                    val2 = global::lorlania.ServiceEnum.CreateAlianceHandler;
                     break;
                 case 19:
-                    val2 = global::lorlania.ServiceEnum.SE_GM_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceBackpackHandler;
                     break;
                 case 20:
-                    val2 = global::lorlania.ServiceEnum.SE_DB_PROXY_SERVER;
+                    val2 = global::lorlania.ServiceEnum.ExchangeAlianceItemHandler;
                     break;
                 case 21:
-                    val2 = global::lorlania.ServiceEnum.SE_GATE_DB_PROXY_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceUserEnemyHandler;
                     break;
                 case 22:
-                    val2 = global::lorlania.ServiceEnum.SE_ACTIVITY_SERVER;
+                    val2 = global::lorlania.ServiceEnum.FiredAlianceUserHandler;
                     break;
                 case 23:
-                    val2 = global::lorlania.ServiceEnum.SE_TMS_SERVER;
+                    val2 = global::lorlania.ServiceEnum.FiredAlianceHandler;
                     break;
                 case 24:
-                    val2 = global::lorlania.ServiceEnum.SE_SMS_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceApplyHandler;
                     break;
                 case 25:
-                    val2 = global::lorlania.ServiceEnum.SE_GIVE_SERVER;
+                    val2 = global::lorlania.ServiceEnum.CheckAlianceApplyHandler;
                     break;
                 case 26:
-                    val2 = global::lorlania.ServiceEnum.SE_FISHMONEY_SERVER;
+                    val2 = global::lorlania.ServiceEnum.AutoCheckAlianceApplyHandler;
                     break;
                 case 27:
-                    val2 = global::lorlania.ServiceEnum.SE_TASK_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetAliancePositionHandler;
                     break;
                 case 28:
-                    val2 = global::lorlania.ServiceEnum.SE_RANK_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceUserHandler;
                     break;
                 case 29:
-                    val2 = global::lorlania.ServiceEnum.SE_MAIL_SERVER;
+                    val2 = global::lorlania.ServiceEnum.EmbattleAliancePositionHandler;
                     break;
                 case 30:
-                    val2 = global::lorlania.ServiceEnum.SE_CSV_SERVER;
+                    val2 = global::lorlania.ServiceEnum.AutoEmbattleAliancePositionHandler;
                     break;
                 case 31:
-                    val2 = global::lorlania.ServiceEnum.SE_CHAT_SERVER;
+                    val2 = global::lorlania.ServiceEnum.UpdateAlianceHandler;
                     break;
                 case 32:
-                    val2 = global::lorlania.ServiceEnum.SE_FRIENDCENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.SubmitAlianceApplyHandler;
                     break;
                 case 33:
-                    val2 = global::lorlania.ServiceEnum.SE_PAY_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetFightPartnerHandler;
                     break;
                 case 34:
-                    val2 = global::lorlania.ServiceEnum.SE_COMMON_DATA_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetFightReadyDataHandler;
                     break;
                 case 35:
-                    val2 = global::lorlania.ServiceEnum.SE_ROBOT_LOGIN_SERVER;
+                    val2 = global::lorlania.ServiceEnum.ReleaseAlianceBusinessHandler;
                     break;
                 case 36:
-                    val2 = global::lorlania.ServiceEnum.SE_CODE_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceBusinessHandler;
                     break;
                 case 37:
-                    val2 = global::lorlania.ServiceEnum.SE_LOBBY_SERVER;
+                    val2 = global::lorlania.ServiceEnum.SubmitAlianceBusinessHandler;
                     break;
                 case 38:
-                    val2 = global::lorlania.ServiceEnum.SE_AGENT_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetUserAlianceBusinessHandler;
                     break;
                 case 39:
-                    val2 = global::lorlania.ServiceEnum.SE_SERVER_CONTROL_SERVER;
+                    val2 = global::lorlania.ServiceEnum.CancleAlianceBusinessHandler;
                     break;
                 case 40:
-                    val2 = global::lorlania.ServiceEnum.SE_PACKGE_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetChatRoomHandler;
                     break;
                 case 41:
-                    val2 = global::lorlania.ServiceEnum.SE_B6_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.SubmitUserFriendApplyHandler;
                     break;
                 case 42:
-                    val2 = global::lorlania.ServiceEnum.SE_VIP_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.CheckUserFriendApplyHandler;
                     break;
                 case 43:
-                    val2 = global::lorlania.ServiceEnum.SE_B51_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetUserFriendHandler;
                     break;
                 case 44:
-                    val2 = global::lorlania.ServiceEnum.SE_HAMILTON_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetUserFriendApplyHandler;
                     break;
                 case 45:
-                    val2 = global::lorlania.ServiceEnum.SE_HOMER_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetMailHandler;
                     break;
                 case 46:
-                    val2 = global::lorlania.ServiceEnum.SE_BEN_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.ReceiveMailHandler;
                     break;
                 case 47:
-                    val2 = global::lorlania.ServiceEnum.SE_BLUE_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.AutoReceiveMailHandler;
                     break;
                 case 48:
-                    val2 = global::lorlania.ServiceEnum.SE_B6_HALL_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.DelMailHandler;
                     break;
                 case 49:
-                    val2 = global::lorlania.ServiceEnum.SE_ACTHLOBBY;
+                    val2 = global::lorlania.ServiceEnum.AutoDelMailHandler;
                     break;
                 case 50:
-                    val2 = global::lorlania.ServiceEnum.SE_ACTHOMER;
+                    val2 = global::lorlania.ServiceEnum.GetTaskUserHandler;
                     break;
                 case 51:
-                    val2 = global::lorlania.ServiceEnum.SE_ACTHAMILTON;
+                    val2 = global::lorlania.ServiceEnum.ReceiveTaskHandler;
                     break;
                 case 52:
-                    val2 = global::lorlania.ServiceEnum.SE_HONGBAO_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.ReceiveTaskBoxHandler;
                     break;
                 case 53:
-                    val2 = global::lorlania.ServiceEnum.SE_HONGBAO_ACT;
+                    val2 = global::lorlania.ServiceEnum.UpdateTaskUserHandler;
                     break;
                 case 54:
-                    val2 = global::lorlania.ServiceEnum.SE_MAJIANG_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetAchievementUserHandler;
                     break;
                 case 55:
-                    val2 = global::lorlania.ServiceEnum.SE_MAJIANG_HALL_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.ReceiveAchievementHandler;
                     break;
                 case 56:
-                    val2 = global::lorlania.ServiceEnum.SE_F3D_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.ReceiveAchievementBoxHandler;
                     break;
                 case 57:
-                    val2 = global::lorlania.ServiceEnum.SE_F3D_HALL_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.UpdateAchievementUserHandler;
                     break;
                 case 58:
-                    val2 = global::lorlania.ServiceEnum.SE_F3D_ACT;
+                    val2 = global::lorlania.ServiceEnum.SattleBaseMapPveHandler;
                     break;
                 case 59:
-                    val2 = global::lorlania.ServiceEnum.SE_CHESS_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetUserDataVersionHandler;
                     break;
                 case 60:
-                    val2 = global::lorlania.ServiceEnum.SE_PT_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetInitBaseDataVersionHandler;
                     break;
                 case 61:
-                    val2 = global::lorlania.ServiceEnum.SE_PT_HALL_CENTER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetUserDataHandler;
                     break;
                 case 62:
-                    val2 = global::lorlania.ServiceEnum.SE_PTACT;
+                    val2 = global::lorlania.ServiceEnum.GetInitBaseDataHandler;
                     break;
                 case 63:
-                    val2 = global::lorlania.ServiceEnum.SE_HIGHBET_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceHandler;
                     break;
                 case 64:
-                    val2 = global::lorlania.ServiceEnum.SE_MONTH_TICKET_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetRookieGuideHandler;
                     break;
                 case 65:
-                    val2 = global::lorlania.ServiceEnum.SE_PROTECT_SERVER;
+                    val2 = global::lorlania.ServiceEnum.UpdateRookieGuideHandler;
                     break;
                 case 66:
-                    val2 = global::lorlania.ServiceEnum.SE_THREE_SERVER;
+                    val2 = global::lorlania.ServiceEnum.AlianceTaskPublishHandler;
                     break;
                 case 67:
-                    val2 = global::lorlania.ServiceEnum.SE_SANGUO_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceSearchHandler;
                     break;
                 case 68:
-                    val2 = global::lorlania.ServiceEnum.SE_SANGUO_HALL_CENTER;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceTaskHandler;
                     break;
                 case 69:
-                    val2 = global::lorlania.ServiceEnum.SE_SGACT;
+                    val2 = global::lorlania.ServiceEnum.AnotherBatchHandler;
                     break;
                 case 70:
-                    val2 = global::lorlania.ServiceEnum.SE_LEAD_SERVER;
+                    val2 = global::lorlania.ServiceEnum.DeleteFriendHandler;
                     break;
                 case 71:
-                    val2 = global::lorlania.ServiceEnum.SE_SLOT;
+                    val2 = global::lorlania.ServiceEnum.GetMarchHandler;
                     break;
                 case 72:
-                    val2 = global::lorlania.ServiceEnum.SE_SLOTCONTROL;
+                    val2 = global::lorlania.ServiceEnum.AddMarchHandler;
                     break;
                 case 73:
-                    val2 = global::lorlania.ServiceEnum.SE_SLOTLOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetPvpFightHandler;
                     break;
                 case 74:
-                    val2 = global::lorlania.ServiceEnum.SE_SLOTACT;
+                    val2 = global::lorlania.ServiceEnum.GetPvpSettleHandler;
                     break;
                 case 75:
-                    val2 = global::lorlania.ServiceEnum.SE_SLOTUSER;
+                    val2 = global::lorlania.ServiceEnum.SubmitPvpSettleHandler;
                     break;
                 case 76:
-                    val2 = global::lorlania.ServiceEnum.SE_BASIC_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetBackpackHandler;
                     break;
                 case 77:
-                    val2 = global::lorlania.ServiceEnum.SE_BANKER_SERVER;
+                    val2 = global::lorlania.ServiceEnum.BuyShopHandler;
                     break;
                 case 78:
-                    val2 = global::lorlania.ServiceEnum.SE_SNATCH_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetActivityShopHandler;
                     break;
                 case 79:
-                    val2 = global::lorlania.ServiceEnum.SE_HB2_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.ReceiveCardHandler;
                     break;
                 case 80:
-                    val2 = global::lorlania.ServiceEnum.SE_HB2_ACT;
+                    val2 = global::lorlania.ServiceEnum.UpdateShopHandler;
                     break;
                 case 81:
-                    val2 = global::lorlania.ServiceEnum.SE_HB2_STAT;
+                    val2 = global::lorlania.ServiceEnum.SubmitPveSettleHandler;
                     break;
                 case 82:
-                    val2 = global::lorlania.ServiceEnum.SE_LHD_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetAllWorldMapResourceHoldHandler;
                     break;
                 case 83:
-                    val2 = global::lorlania.ServiceEnum.SE_LHD_ACT;
+                    val2 = global::lorlania.ServiceEnum.GetWorldMapResourceHoldHandler;
                     break;
                 case 84:
-                    val2 = global::lorlania.ServiceEnum.SE_NIUNIU_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GiveUpWorldMapResourceHoldHandler;
                     break;
                 case 85:
-                    val2 = global::lorlania.ServiceEnum.SE_NIUNIU_ACT;
+                    val2 = global::lorlania.ServiceEnum.GetPvpFightPartnerHandler;
                     break;
                 case 86:
-                    val2 = global::lorlania.ServiceEnum.SE_SHOW_HAND_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetAllBackpackHandler;
                     break;
                 case 87:
-                    val2 = global::lorlania.ServiceEnum.SE_LAND_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.UnlockShelterHandler;
                     break;
                 case 88:
-                    val2 = global::lorlania.ServiceEnum.SE_HERO_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.UnlockShelterPartsHandler;
                     break;
                 case 89:
-                    val2 = global::lorlania.ServiceEnum.SE_TEMP_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.RepairShelterPartsHandler;
                     break;
                 case 90:
-                    val2 = global::lorlania.ServiceEnum.SE_TOP_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.RepairShelterHandler;
                     break;
                 case 91:
-                    val2 = global::lorlania.ServiceEnum.SE_SDDZ_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GuideUnlockShelterHandler;
                     break;
                 case 92:
-                    val2 = global::lorlania.ServiceEnum.SE_HERO_ACT;
+                    val2 = global::lorlania.ServiceEnum.GetGuidePvpFightHandler;
                     break;
                 case 93:
-                    val2 = global::lorlania.ServiceEnum.SE_MARRIED_SERVER;
+                    val2 = global::lorlania.ServiceEnum.SubmitGuidePvpSettleHandler;
                     break;
                 case 94:
-                    val2 = global::lorlania.ServiceEnum.SE_KVSERVER;
+                    val2 = global::lorlania.ServiceEnum.GetServerHandler;
                     break;
                 case 95:
-                    val2 = global::lorlania.ServiceEnum.SE_ERBA_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.RevivalHandler;
                     break;
                 case 96:
-                    val2 = global::lorlania.ServiceEnum.SE_BULLFIGHT_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.UpdateServerStateHandler;
                     break;
                 case 97:
-                    val2 = global::lorlania.ServiceEnum.SE_FRIEND_PK_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.JoinAlianceTaskHandler;
                     break;
                 case 98:
-                    val2 = global::lorlania.ServiceEnum.SE_SHOW_HAND_ACT;
+                    val2 = global::lorlania.ServiceEnum.GetAlianceTaskFightHandler;
                     break;
                 case 99:
-                    val2 = global::lorlania.ServiceEnum.SE_UMENG_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetRankListHandler;
                     break;
                 case 100:
-                    val2 = global::lorlania.ServiceEnum.SE_AGENT_BANK_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetRedPointHandler;
                     break;
                 case 101:
-                    val2 = global::lorlania.ServiceEnum.SE_DISPATCH_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetUserHateHandler;
                     break;
                 case 102:
-                    val2 = global::lorlania.ServiceEnum.SE_SHOW_HAND_HALL_CENTER;
+                    val2 = global::lorlania.ServiceEnum.DelUserHateHandler;
                     break;
                 case 103:
-                    val2 = global::lorlania.ServiceEnum.SE_F3D_STAT;
+                    val2 = global::lorlania.ServiceEnum.GetActivityHandler;
                     break;
                 case 104:
-                    val2 = global::lorlania.ServiceEnum.SE_SHOW_HAND_STAT;
+                    val2 = global::lorlania.ServiceEnum.GetActivityRecordHandler;
                     break;
                 case 105:
-                    val2 = global::lorlania.ServiceEnum.SE_SAN_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetActivityCodeHandler;
                     break;
                 case 106:
-                    val2 = global::lorlania.ServiceEnum.SE_SAN_ACT;
+                    val2 = global::lorlania.ServiceEnum.GetActivityGrowupNumberHandler;
                     break;
                 case 107:
-                    val2 = global::lorlania.ServiceEnum.SE_LZMJ_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetActivityAwardHandler;
                     break;
                 case 108:
-                    val2 = global::lorlania.ServiceEnum.SE_LZMJ_HALL_CENTER;
+                    val2 = global::lorlania.ServiceEnum.GetActivityGrowupInvestHandler;
                     break;
                 case 109:
-                    val2 = global::lorlania.ServiceEnum.SE_LIGHT_SERVER;
+                    val2 = global::lorlania.ServiceEnum.UpdateChallengeUserHandler;
                     break;
                 case 110:
-                    val2 = global::lorlania.ServiceEnum.SE_SAN_ACT_FS;
+                    val2 = global::lorlania.ServiceEnum.ReceiveChallengeHandler;
                     break;
                 case 111:
-                    val2 = global::lorlania.ServiceEnum.SE_JINGDIAN_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetChallengeRecordHandler;
                     break;
                 case 112:
-                    val2 = global::lorlania.ServiceEnum.SE_LHD_GONGNENG;
+                    val2 = global::lorlania.ServiceEnum.CreatePartnerHandler;
                     break;
                 case 113:
-                    val2 = global::lorlania.ServiceEnum.SE_SDDZ_ACT;
+                    val2 = global::lorlania.ServiceEnum.ConvertHandler;
                     break;
                 case 114:
-                    val2 = global::lorlania.ServiceEnum.SE_NIUNIU_LOBBY2;
+                    val2 = global::lorlania.ServiceEnum.GetChapterHandler;
                     break;
                 case 115:
-                    val2 = global::lorlania.ServiceEnum.SE_NIUNIU_ACT2;
+                    val2 = global::lorlania.ServiceEnum.UpdateChapterHandler;
                     break;
                 case 116:
-                    val2 = global::lorlania.ServiceEnum.SE_JINGDIAN_ACT;
+                    val2 = global::lorlania.ServiceEnum.FindUserHandler;
                     break;
                 case 117:
-                    val2 = global::lorlania.ServiceEnum.SE_DDZ_CHAMPIOMSHIP_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.CloseUserHandler;
                     break;
                 case 118:
-                    val2 = global::lorlania.ServiceEnum.SE_DDZ_CHAMPIOMSHIP_ACT;
+                    val2 = global::lorlania.ServiceEnum.SendEmailHandler;
                     break;
                 case 119:
-                    val2 = global::lorlania.ServiceEnum.SE_ROULETTE_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetTimeDrawAwardHandler;
                     break;
                 case 120:
-                    val2 = global::lorlania.ServiceEnum.SE_ROULETTE_ACT;
+                    val2 = global::lorlania.ServiceEnum.FaxingActivityCodeHandler;
                     break;
                 case 121:
-                    val2 = global::lorlania.ServiceEnum.SE_ROULETTE_STAT;
+                    val2 = global::lorlania.ServiceEnum.ReadMailHandler;
                     break;
                 case 122:
-                    val2 = global::lorlania.ServiceEnum.SE_PAI_JIU_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetShelterGeniusHandler;
                     break;
                 case 123:
-                    val2 = global::lorlania.ServiceEnum.SE_PAI_JIU_ACT;
+                    val2 = global::lorlania.ServiceEnum.LevelUpGeniusHandler;
                     break;
                 case 124:
-                    val2 = global::lorlania.ServiceEnum.SE_MX_SERVER;
+                    val2 = global::lorlania.ServiceEnum.ResetGeniusHandler;
                     break;
                 case 125:
-                    val2 = global::lorlania.ServiceEnum.SE_ZNQ_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.LevelUpArmsHandler;
                     break;
                 case 126:
-                    val2 = global::lorlania.ServiceEnum.SE_ZNQ_ACT;
+                    val2 = global::lorlania.ServiceEnum.QuickenTimeHandler;
                     break;
                 case 127:
-                    val2 = global::lorlania.ServiceEnum.SE_ZNQ_ACT_FS;
+                    val2 = global::lorlania.ServiceEnum.GetDepartRecordHandler;
                     break;
                 case 128:
-                    val2 = global::lorlania.ServiceEnum.SE_CHARMFRUIT_LHD_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.DepartBaseMapPveHandler;
                     break;
                 case 129:
-                    val2 = global::lorlania.ServiceEnum.SE_CHARMFRUIT_LHD_ACT;
+                    val2 = global::lorlania.ServiceEnum.MakePartsHandler;
                     break;
                 case 130:
-                    val2 = global::lorlania.ServiceEnum.SE_NIUNIU_MULT_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.ReceivePartsHandler;
                     break;
                 case 131:
-                    val2 = global::lorlania.ServiceEnum.SE_NIUNIU_MULT_ACT;
+                    val2 = global::lorlania.ServiceEnum.MafiaSignHandler;
                     break;
                 case 132:
-                    val2 = global::lorlania.ServiceEnum.SE_NIUNIU_MULT_STAT;
+                    val2 = global::lorlania.ServiceEnum.GetMafiaSignHandler;
                     break;
                 case 133:
-                    val2 = global::lorlania.ServiceEnum.SE_ANIMAL_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetMafiaTaskRecordHandler;
                     break;
                 case 134:
-                    val2 = global::lorlania.ServiceEnum.SE_DDZ_RECYCLED_ACT;
+                    val2 = global::lorlania.ServiceEnum.ReceiveMafiaTaskHandler;
                     break;
                 case 135:
-                    val2 = global::lorlania.ServiceEnum.SE_ZNQ_DRAW_ACT;
+                    val2 = global::lorlania.ServiceEnum.ReceiveMafiaTaskBoxHandler;
                     break;
                 case 136:
-                    val2 = global::lorlania.ServiceEnum.SE_GDMJ_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.UpdateMafiaTaskHandler;
                     break;
                 case 137:
-                    val2 = global::lorlania.ServiceEnum.SE_GDMJ_HALL_CENTER;
+                    val2 = global::lorlania.ServiceEnum.MafiaContributeHandler;
                     break;
                 case 138:
-                    val2 = global::lorlania.ServiceEnum.SE_SANGUOZHAN_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetMafiaSkillHandler;
                     break;
                 case 139:
-                    val2 = global::lorlania.ServiceEnum.SE_SANGUOZHAN_HALL_CENTER;
+                    val2 = global::lorlania.ServiceEnum.LevelUpMafiaSkillHandler;
                     break;
                 case 140:
-                    val2 = global::lorlania.ServiceEnum.SE_SGZACT;
+                    val2 = global::lorlania.ServiceEnum.OneClickCollectionHandler;
                     break;
                 case 141:
-                    val2 = global::lorlania.ServiceEnum.SE_SANGUOZHAN_SLOT;
+                    val2 = global::lorlania.ServiceEnum.GetShelterProduceHandler;
                     break;
                 case 142:
-                    val2 = global::lorlania.ServiceEnum.SE_SGZ_SLOTCONTROL;
+                    val2 = global::lorlania.ServiceEnum.GetBossWorldHandler;
                     break;
                 case 143:
-                    val2 = global::lorlania.ServiceEnum.SE_SGZ_SLOTLOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetBossMafiaHandler;
                     break;
                 case 144:
-                    val2 = global::lorlania.ServiceEnum.SE_SGZ_SLOTUSER;
+                    val2 = global::lorlania.ServiceEnum.BossWorldChallengeHandler;
                     break;
                 case 145:
-                    val2 = global::lorlania.ServiceEnum.SE_SGZ_SLOTACT;
+                    val2 = global::lorlania.ServiceEnum.BossMafiaChallengeHandler;
                     break;
                 case 146:
-                    val2 = global::lorlania.ServiceEnum.SE_SGZ_TIANGOU;
+                    val2 = global::lorlania.ServiceEnum.UpdateMafiaStoreHandler;
                     break;
                 case 147:
-                    val2 = global::lorlania.ServiceEnum.SE_XYSZ_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.MafiaBuyHandler;
                     break;
                 case 148:
-                    val2 = global::lorlania.ServiceEnum.SE_XYSZ_ACT;
+                    val2 = global::lorlania.ServiceEnum.GetMafiaStoreHandler;
                     break;
                 case 149:
-                    val2 = global::lorlania.ServiceEnum.SE_XYSZ_HALL_CENTER;
+                    val2 = global::lorlania.ServiceEnum.GetBossPvpFightHandler;
                     break;
                 case 150:
-                    val2 = global::lorlania.ServiceEnum.SE_XYDC_SLOT;
+                    val2 = global::lorlania.ServiceEnum.CleanMafiaTaskHandler;
                     break;
                 case 151:
-                    val2 = global::lorlania.ServiceEnum.SE_XYDC_SLOTCONTROL;
+                    val2 = global::lorlania.ServiceEnum.ExitMafiaHandler;
                     break;
                 case 152:
-                    val2 = global::lorlania.ServiceEnum.SE_XYDC_SLOTLOBBY;
+                    val2 = global::lorlania.ServiceEnum.UpdatePartnerDeployHandler;
                     break;
                 case 153:
-                    val2 = global::lorlania.ServiceEnum.SE_XYDC_SLOTUSER;
+                    val2 = global::lorlania.ServiceEnum.UpdateUserServerHandler;
                     break;
                 case 154:
-                    val2 = global::lorlania.ServiceEnum.SE_XYDC_SLOTACT;
+                    val2 = global::lorlania.ServiceEnum.UploadUserDataHandler;
                     break;
                 case 155:
-                    val2 = global::lorlania.ServiceEnum.SE_XYDCZ_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.GetAllUserDataHandler;
                     break;
                 case 156:
-                    val2 = global::lorlania.ServiceEnum.SE_XYDC_WACTION;
+                    val2 = global::lorlania.ServiceEnum.UpdateBackPackDataHandler;
                     break;
                 case 157:
-                    val2 = global::lorlania.ServiceEnum.SE_SANGUOZHAN_LOBBY2;
+                    val2 = global::lorlania.ServiceEnum.GetWorldMapDataHandler;
                     break;
                 case 158:
-                    val2 = global::lorlania.ServiceEnum.SE_ZJDPK_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.ReceiveWorldTaskHandler;
                     break;
                 case 159:
-                    val2 = global::lorlania.ServiceEnum.SE_ZJDPK_ACT;
+                    val2 = global::lorlania.ServiceEnum.GetWorldTaskRecordHandler;
                     break;
                 case 160:
-                    val2 = global::lorlania.ServiceEnum.SE_ZJDPK_HALL_CENTER;
+                    val2 = global::lorlania.ServiceEnum.UpdateWorldTaskRecordHandler;
                     break;
                 case 161:
-                    val2 = global::lorlania.ServiceEnum.SE_FISH_LOBBY;
+                    val2 = global::lorlania.ServiceEnum.UpdateWorldTaskDoubleHandler;
                     break;
                 case 162:
-                    val2 = global::lorlania.ServiceEnum.SE_SERVICE_SERVER;
+                    val2 = global::lorlania.ServiceEnum.GetUserPartnerChipsHandler;
                     break;
                 // Any number outside 1 to 162, including 0, raises an error through
                 // ThrowEnumException and aborts the whole read. No default service is stored in

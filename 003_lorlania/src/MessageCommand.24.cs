@@ -74,7 +74,7 @@ public sealed partial class MessageCommand : TypeModel {
          // Each id gets its own header, which is the unpacked form that the matching Read accepts
          // alongside the packed one. A negative id takes ten bytes, because WriteInt32
          // sign-extends it to 64 bits before varint encoding.
-         ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
          ProtoWriter.WriteInt32(id, writer);
        }
      }
@@ -107,7 +107,7 @@ public sealed partial class MessageCommand : TypeModel {
           // 02 03 05 and the unpacked form as 08 03 08 05. The tag byte is the field number
           // shifted left three bits plus the wire type: (1 << 3) | 2 = 0x0A and (1 << 3) | 0 =
           // 0x08.
-          if (reader.WireType == WireType.String) { SubItemToken token = ProtoReader.StartSubItem(reader); while (ProtoReader.HasSubValue(WireType.Varint, reader)) ids.Add(reader.ReadInt32()); ProtoReader.EndSubItem(token, reader); }
+          if (reader.WireType == WireType.String) { SubItemToken token = ProtoReader.StartSubItem(reader); while (ProtoReader.HasSubValue(WireType.Variant, reader)) ids.Add(reader.ReadInt32()); ProtoReader.EndSubItem(token, reader); }
           else do { ids.Add(reader.ReadInt32()); } while (reader.TryReadFieldHeader(1));
           break;
         }
@@ -555,14 +555,14 @@ public sealed partial class MessageCommand : TypeModel {
       // Zero is the default and is not written. A mafiaId of 0 therefore costs no bytes, and the
       // reader sees the field as absent.
       if (mafiaId != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(mafiaId, writer);
       }
     }
     {
       int taskId = obj.taskId;
       if (taskId != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(taskId, writer);
       }
     }
@@ -798,7 +798,7 @@ public sealed partial class MessageCommand : TypeModel {
       int type = obj.type;
       // A shop type of 0 is omitted, just like the other int fields.
       if (type != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(type, writer);
       }
     }

@@ -24,25 +24,25 @@ public sealed partial class MessageCommand : TypeModel
             // The header byte is (field << 3) | wire type, so field 1 as a varint gives 0x08.
             // These numbers must match the Read cases exactly, and renumbering breaks data already
             // stored.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.uid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.roleid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.chipcount;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             // In varint form a chip count of 300 takes two bytes, 0xAC 0x02. Negative int32 values
             // are sign-extended to 64 bits and always take ten bytes.
             ProtoWriter.WriteInt32(x, dest);
@@ -50,7 +50,7 @@ public sealed partial class MessageCommand : TypeModel
         x = obj.starts;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         // Unknown fields captured on read are written after the known ones, so data from fields
@@ -116,26 +116,26 @@ public sealed partial class MessageCommand : TypeModel
         y = obj.id;
         if (y != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(y, dest);
         }
         int x;
         x = obj.userid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.process;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.complete;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -185,19 +185,19 @@ public sealed partial class MessageCommand : TypeModel
         x = obj.id;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(x, dest);
         }
         x = obj.uaid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(x, dest);
         }
         x = obj.serverid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(x, dest);
         }
         var val = obj.name;
@@ -255,19 +255,19 @@ public sealed partial class MessageCommand : TypeModel
         x = obj.id;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(x, dest);
         }
         x = obj.uid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(x, dest);
         }
         x = obj.level;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(x, dest);
         }
         // hp is 32-bit, while id, uid and level are 64-bit. Read mirrors this with ReadInt32 for
@@ -276,7 +276,7 @@ public sealed partial class MessageCommand : TypeModel
         y = obj.hp;
         if (y != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(y, dest);
         }
         // part1 to part6 map in order to fields 5 to 10. Each is omitted when null or empty.
@@ -411,37 +411,37 @@ public sealed partial class MessageCommand : TypeModel
         x = obj.id;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.userid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.sgid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.level;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.partnerid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.type;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -501,19 +501,19 @@ public sealed partial class MessageCommand : TypeModel
         x = obj.id;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.type;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.userid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         // time travels as text, not as a numeric timestamp. Only null or "" is left out, and any
@@ -571,25 +571,25 @@ public sealed partial class MessageCommand : TypeModel
         x = obj.id;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.uid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.type;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         x = obj.bsid;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         var val = obj.time;
@@ -603,7 +603,7 @@ public sealed partial class MessageCommand : TypeModel
         x = obj.state;
         if (x != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(x, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);

@@ -7,7 +7,7 @@ public sealed partial class MessageCommand: TypeModel
     /// value's fields to dest. The key is not written to dest and is not a protobuf field number.
     /// Renumbering keeps the bytes the same only if the model's type-to-key lookup changes in step.
     /// </summary>
-    protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
     {
         // Keys 0 to 367 have no gaps, one per type, and follow the case-insensitive alphabetical
         // order of the type names. That is why DeleteFriendApplyRequest (94) comes before

@@ -13,7 +13,7 @@ public sealed partial class MessageCommand : TypeModel
   /// merges rather than resets. With a null instance and an empty input, a new default object is
   /// still returned, never null.
   /// </summary>
-  private static lorlania.BossMafiaReward Read_lorlania_BossMafiaReward(lorlania.BossMafiaReward instance, ProtoReader source)
+  private static lorlania.BossMafiaReward Read(lorlania.BossMafiaReward instance, ProtoReader source)
   {
     int num;
     // ReadFieldHeader returns 0 at the end of the message or of the enclosing sub-item, which ends
@@ -120,7 +120,7 @@ public sealed partial class MessageCommand : TypeModel
   /// Writes BossMafiaUserRecord field by field in ascending field-number order. The instance must
   /// not be null, because GetType is called on it first.
   /// </summary>
-  private static void Write_lorlania_BossMafiaUserRecord(lorlania.BossMafiaUserRecord instance, ProtoWriter dest)
+  private static void Write(lorlania.BossMafiaUserRecord instance, ProtoWriter dest)
   {
     // Only the exact type is accepted. A derived type could carry members these field writes do
     // not cover, so it is rejected with an exception instead of being written in part.
@@ -210,7 +210,7 @@ public sealed partial class MessageCommand : TypeModel
   /// Mirrors the writer above field for field. Unknown numbers are kept as extension data on the
   /// instance.
   /// </summary>
-  private static lorlania.BossMafiaUserRecord Read_lorlania_BossMafiaUserRecord(lorlania.BossMafiaUserRecord instance, ProtoReader source)
+  private static lorlania.BossMafiaUserRecord Read(lorlania.BossMafiaUserRecord instance, ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
@@ -340,7 +340,7 @@ public sealed partial class MessageCommand : TypeModel
   /// Writes the challenge reply with the reward as field 1, the player's own record as field 2, and
   /// the ranking list as repeated field 3. Null members are skipped.
   /// </summary>
-  private static void Write_lorlania_BossWorldChallengeResponse(lorlania.BossWorldChallengeResponse instance, ProtoWriter dest)
+  private static void Write(lorlania.BossWorldChallengeResponse instance, ProtoWriter dest)
   {
     if(instance.GetType() != typeof(lorlania.BossWorldChallengeResponse)) {
         ThrowUnexpectedSubtype(typeof(lorlania.BossWorldChallengeResponse), instance.GetType());
@@ -354,7 +354,7 @@ public sealed partial class MessageCommand : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             SubItemToken tmpToken;
             tmpToken = (ProtoWriter.StartSubItem(tmpValue, dest));
-            Write_lorlania_Reward(tmpValue, dest);
+            Write(tmpValue, dest);
             ProtoWriter.EndSubItem(tmpToken, dest);
         }
     }
@@ -364,7 +364,7 @@ public sealed partial class MessageCommand : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             SubItemToken tmpToken;
             tmpToken = (ProtoWriter.StartSubItem(tmpValue, dest));
-            Write_lorlania_BossWorldUserRecord(tmpValue, dest);
+            Write(tmpValue, dest);
             ProtoWriter.EndSubItem(tmpToken, dest);
         }
     }
@@ -379,7 +379,7 @@ public sealed partial class MessageCommand : TypeModel
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 SubItemToken tmpToken;
                 tmpToken = (ProtoWriter.StartSubItem(item, dest));
-                Write_lorlania_BossWorldRecord(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(tmpToken, dest);
             }
         }
@@ -390,7 +390,7 @@ public sealed partial class MessageCommand : TypeModel
   /// <summary>
   /// Reads the challenge reply. If instance is null, it is created on the first field.
   /// </summary>
-  private static lorlania.BossWorldChallengeResponse Read_lorlania_BossWorldChallengeResponse(lorlania.BossWorldChallengeResponse instance, ProtoReader source)
+  private static lorlania.BossWorldChallengeResponse Read(lorlania.BossWorldChallengeResponse instance, ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
@@ -410,7 +410,7 @@ public sealed partial class MessageCommand : TypeModel
             // The token bounds the nested read, so the inner ReadFieldHeader returns 0 at the end
             // of the sub-item. EndSubItem then returns the reader to the outer message.
             tmpToken = (ProtoReader.StartSubItem(source));
-            lorlania.Reward tmpValue = Read_lorlania_Reward(prop, source);
+            lorlania.Reward tmpValue = Read(prop, source);
             ProtoReader.EndSubItem(tmpToken, source);
             if(tmpValue != null) {
                 instance.reward = tmpValue;
@@ -429,7 +429,7 @@ public sealed partial class MessageCommand : TypeModel
             // As with the reward, an existing record is merged into rather than replaced.
             prop = (instance.bossWorldUserRecord);
             tmpToken = (ProtoReader.StartSubItem(source));
-            lorlania.BossWorldUserRecord tmpValue = Read_lorlania_BossWorldUserRecord(prop, source);
+            lorlania.BossWorldUserRecord tmpValue = Read(prop, source);
             ProtoReader.EndSubItem(tmpToken, source);
             if(tmpValue != null) {
                 instance.bossWorldUserRecord = tmpValue;
@@ -458,7 +458,7 @@ public sealed partial class MessageCommand : TypeModel
                 // Null makes every entry a fresh object instead of merging it into an earlier one.
                 prop = (null);
                 tmpToken = (ProtoReader.StartSubItem(source));
-                lorlania.BossWorldRecord tmp = Read_lorlania_BossWorldRecord(prop, source);
+                lorlania.BossWorldRecord tmp = Read(prop, source);
                 ProtoReader.EndSubItem(tmpToken, source);
                 // Entries are appended in wire order, so the sender's ranking order is kept.
                 tmpInstance.Add(tmp);
@@ -485,7 +485,7 @@ public sealed partial class MessageCommand : TypeModel
   /// BossWorldRecord has eight fields. It uses the user-record layout without count, with time
   /// moved to field 8.
   /// </summary>
-  private static void Write_lorlania_BossWorldRecord(lorlania.BossWorldRecord instance, ProtoWriter dest)
+  private static void Write(lorlania.BossWorldRecord instance, ProtoWriter dest)
   {
     if(instance.GetType() != typeof(lorlania.BossWorldRecord)) {
         ThrowUnexpectedSubtype(typeof(lorlania.BossWorldRecord), instance.GetType());
@@ -552,7 +552,7 @@ public sealed partial class MessageCommand : TypeModel
   /// <summary>
   /// Mirrors the writer above, with time read from field 8.
   /// </summary>
-  private static lorlania.BossWorldRecord Read_lorlania_BossWorldRecord(lorlania.BossWorldRecord instance, ProtoReader source)
+  private static lorlania.BossWorldRecord Read(lorlania.BossWorldRecord instance, ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
@@ -671,7 +671,7 @@ public sealed partial class MessageCommand : TypeModel
   /// Uses the same field numbers and types as BossMafiaReward: rankmin and rankmax at 3 and 4,
   /// award at 5 and state at 6.
   /// </summary>
-  private static void Write_lorlania_BossWorldReward(lorlania.BossWorldReward instance, ProtoWriter dest)
+  private static void Write(lorlania.BossWorldReward instance, ProtoWriter dest)
   {
     if(instance.GetType() != typeof(lorlania.BossWorldReward)) {
         ThrowUnexpectedSubtype(typeof(lorlania.BossWorldReward), instance.GetType());
@@ -724,7 +724,7 @@ public sealed partial class MessageCommand : TypeModel
   /// <summary>
   /// Mirrors the writer above. Like the other readers, it merges into a non-null instance.
   /// </summary>
-  private static lorlania.BossWorldReward Read_lorlania_BossWorldReward(lorlania.BossWorldReward instance, ProtoReader source)
+  private static lorlania.BossWorldReward Read(lorlania.BossWorldReward instance, ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
@@ -818,7 +818,7 @@ public sealed partial class MessageCommand : TypeModel
   /// <summary>
   /// Uses the same nine-field layout as BossMafiaUserRecord, with count at 8 and time at 9.
   /// </summary>
-  private static void Write_lorlania_BossWorldUserRecord(lorlania.BossWorldUserRecord instance, ProtoWriter dest)
+  private static void Write(lorlania.BossWorldUserRecord instance, ProtoWriter dest)
   {
     if(instance.GetType() != typeof(lorlania.BossWorldUserRecord)) {
         ThrowUnexpectedSubtype(typeof(lorlania.BossWorldUserRecord), instance.GetType());
@@ -892,7 +892,7 @@ public sealed partial class MessageCommand : TypeModel
   /// <summary>
   /// Mirrors the writer above. This is the reader used for field 2 of the challenge reply.
   /// </summary>
-  private static lorlania.BossWorldUserRecord Read_lorlania_BossWorldUserRecord(lorlania.BossWorldUserRecord instance, ProtoReader source)
+  private static lorlania.BossWorldUserRecord Read(lorlania.BossWorldUserRecord instance, ProtoReader source)
   {
     int num;
     while ((num = source.ReadFieldHeader()) > 0)
@@ -1022,7 +1022,7 @@ public sealed partial class MessageCommand : TypeModel
   /// A purchase request carries only type and id. If both are zero, the body holds nothing but any
   /// extension data, and the receiver sees its defaults.
   /// </summary>
-  private static void Write_lorlania_BuyShopRequest(lorlania.BuyShopRequest instance, ProtoWriter dest)
+  private static void Write(lorlania.BuyShopRequest instance, ProtoWriter dest)
   {
     if(instance.GetType() != typeof(lorlania.BuyShopRequest)) {
         ThrowUnexpectedSubtype(typeof(lorlania.BuyShopRequest), instance.GetType());

@@ -425,7 +425,7 @@ public sealed partial class MessageCommand : TypeModel {
     // header 0x08 followed by the varint 96 01. A negative value takes ten bytes as an int32
     // varint.
     if(mafiaId != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(mafiaId, writer);
     }
     ProtoWriter.AppendExtensionData(obj, writer);

@@ -21,19 +21,19 @@ public sealed partial class MessageCommand : TypeModel
         // varint encoding it takes ten bytes rather than one to five.
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = obj.chapterNum;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = obj.singleLv;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         string doubleLv = obj.doubleLv;
@@ -59,7 +59,7 @@ public sealed partial class MessageCommand : TypeModel
         number = obj.process;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         string rewardIcon = obj.rewardIcon;
@@ -74,7 +74,7 @@ public sealed partial class MessageCommand : TypeModel
         number = obj.bossLv;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         // Unknown fields kept by Read are written last, after all known fields. They survive a
@@ -248,7 +248,7 @@ public sealed partial class MessageCommand : TypeModel
         long id = obj.id;
         if (id != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(id, writer);
         }
         string name = obj.name;
@@ -360,7 +360,7 @@ public sealed partial class MessageCommand : TypeModel
         {
             // quality uses the Varint wire type with tag (17 << 3) | 0 = 136, again a two-byte
             // header. A quality of 3 then adds one byte, three bytes in total.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(quality, writer);
         }
         string icon = obj.icon;
@@ -377,19 +377,19 @@ public sealed partial class MessageCommand : TypeModel
         int amount = obj.chip;
         if (amount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
         }
         amount = obj.resolveChip;
         if (amount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(20, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
         }
         amount = obj.dkp;
         if (amount != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(amount, writer);
         }
         string description = obj.description;
@@ -740,7 +740,7 @@ public sealed partial class MessageCommand : TypeModel
         int number = obj.id;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         string name = obj.name;
@@ -755,7 +755,7 @@ public sealed partial class MessageCommand : TypeModel
         number = obj.fight;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         string icon = obj.icon;
@@ -781,13 +781,13 @@ public sealed partial class MessageCommand : TypeModel
         number = obj.basePveId;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         number = obj.level;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         // Unknown fields are appended after field 7.
@@ -935,7 +935,7 @@ public sealed partial class MessageCommand : TypeModel
         int number = obj.id;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         // A null or empty string produces no bytes. Example: batchMonster = "ab" is written as the
@@ -982,7 +982,7 @@ public sealed partial class MessageCommand : TypeModel
         number = obj.mapType;
         if (number != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(number, writer);
         }
         // Unknown fields are appended after field 6.

@@ -332,7 +332,7 @@ public sealed partial class MessageCommand : TypeModel {
 		// Zero is the skipped default. A value of 0 writes nothing, so a reader keeps whatever the
 		// member held before, which is not necessarily 0.
 		if (id != 0L) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(id, dest);
 		}
 		double heavy = value.heavy;
@@ -387,17 +387,17 @@ public sealed partial class MessageCommand : TypeModel {
 		// An int32 goes out as a varint. For example, hp = 100 takes 1 header byte and 1 value
 		// byte, but a negative value is sign-extended to 64 bits and always takes 10 value bytes.
 		if (hp != 0) {
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(hp, dest);
 		}
 		int roleid = value.roleid;
 		if (roleid != 0) {
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(roleid, dest);
 		}
 		int level = value.level;
 		if (level != 0) {
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(level, dest);
 		}
 		// Extension data kept by Read is appended after the known fields. Unknown fields may
@@ -585,7 +585,7 @@ public sealed partial class MessageCommand : TypeModel {
 		}
 		long id = value.id;
 		if (id != 0L) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(id, dest);
 		}
 		string text = value.name;
@@ -662,7 +662,7 @@ public sealed partial class MessageCommand : TypeModel {
 		}
 		int quality = value.quality;
 		if (quality != 0) {
-			ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(quality, dest);
 		}
 		text = value.icon;
@@ -672,17 +672,17 @@ public sealed partial class MessageCommand : TypeModel {
 		}
 		int chip = value.chip;
 		if (chip != 0) {
-			ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(chip, dest);
 		}
 		int resolveChip = value.resolveChip;
 		if (resolveChip != 0) {
-			ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(resolveChip, dest);
 		}
 		int dkp = value.dkp;
 		if (dkp != 0) {
-			ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(dkp, dest);
 		}
 		// As with BaseNumerical, kept unknown fields follow field 20.

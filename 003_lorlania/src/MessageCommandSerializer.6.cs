@@ -201,7 +201,7 @@ public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
         // costs three bytes, header 0x08 followed by varint 0xAC 0x02. A negative value takes ten
         // bytes because int32 is sign-extended to 64 bits on the wire.
         if(id != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         global::System.String name = obj.name;
@@ -213,12 +213,12 @@ public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
         }
         global::System.Int32 type = obj.type;
         if(type != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
         global::System.Int32 level = obj.level;
         if(level != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(level, writer);
         }
         global::System.String change = obj.change;
@@ -263,12 +263,12 @@ public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
         }
         global::System.Int32 effect = obj.effect;
         if(effect != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(effect, writer);
         }
         global::System.Int32 state = obj.state;
         if(state != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(state, writer);
         }
         // Unknown fields captured on read are written back here, after the known fields. This lets
@@ -596,12 +596,12 @@ public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
         }
         global::System.Int32 id = obj.id;
         if(id != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         global::System.Int32 mafiaid = obj.mafiaid;
         if(mafiaid != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(mafiaid, writer);
         }
         global::System.String mafianame = obj.mafianame;
@@ -611,12 +611,12 @@ public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
         }
         global::System.Int32 hurt = obj.hurt;
         if(hurt != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(hurt, writer);
         }
         global::System.Int32 rank = obj.rank;
         if(rank != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(rank, writer);
         }
         global::System.String time = obj.time;
@@ -706,7 +706,7 @@ public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
         }
         global::System.Int32 id = obj.id;
         if(id != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
         }
         global::System.String message = obj.message;
@@ -717,12 +717,12 @@ public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
         // A zero rankmin is not sent, so the receiver keeps its own initial value for it.
         global::System.Int32 rankmin = obj.rankmin;
         if(rankmin != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(rankmin, writer);
         }
         global::System.Int32 rankmax = obj.rankmax;
         if(rankmax != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(rankmax, writer);
         }
         global::System.String award = obj.award;
@@ -732,7 +732,7 @@ public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
         }
         global::System.Int32 state = obj.state;
         if(state != default(global::System.Int32)) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(state, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);

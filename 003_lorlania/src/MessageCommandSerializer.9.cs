@@ -66,7 +66,7 @@ public sealed partial class MessageCommand : TypeModel
 					global::ProtoBuf.SubItemToken token30 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// Passing null makes each element a fresh instance rather than a merge into an
 					// existing one.
-					global::lorlania.User item31 = global::MessageCommand.Read(null, source);
+					global::lorlania.User item31 = global::MessageCommand.Read((global::lorlania.User)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token30, source);
 					item30.Add(item31);
 				}
@@ -91,7 +91,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserChapter> item28 = userChapters;
 					global::ProtoBuf.SubItemToken token28 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserChapter item29 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserChapter item29 = global::MessageCommand.Read((global::lorlania.UserChapter)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token28, source);
 					item28.Add(item29);
 				}
@@ -116,7 +116,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserCurrency> item13 = userCurrencys;
 					global::ProtoBuf.SubItemToken token13 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserCurrency item14 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserCurrency item14 = global::MessageCommand.Read((global::lorlania.UserCurrency)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token13, source);
 					item13.Add(item14);
 				}
@@ -141,7 +141,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserPartner> item15 = userPartners;
 					global::ProtoBuf.SubItemToken token15 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserPartner item16 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserPartner item16 = global::MessageCommand.Read((global::lorlania.UserPartner)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token15, source);
 					item15.Add(item16);
 				}
@@ -166,7 +166,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserPartnerChips> item17 = userPartnerChipses;
 					global::ProtoBuf.SubItemToken token17 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserPartnerChips item18 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserPartnerChips item18 = global::MessageCommand.Read((global::lorlania.UserPartnerChips)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token17, source);
 					item17.Add(item18);
 				}
@@ -191,7 +191,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserRookieGuide> item26 = userRookieGuides;
 					global::ProtoBuf.SubItemToken token26 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserRookieGuide item27 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserRookieGuide item27 = global::MessageCommand.Read((global::lorlania.UserRookieGuide)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token26, source);
 					item26.Add(item27);
 				}
@@ -216,7 +216,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserShelter> item22 = userShelters;
 					global::ProtoBuf.SubItemToken token22 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserShelter item23 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserShelter item23 = global::MessageCommand.Read((global::lorlania.UserShelter)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token22, source);
 					item22.Add(item23);
 				}
@@ -241,7 +241,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserShelterGenius> item24 = userShelterGeniuses;
 					global::ProtoBuf.SubItemToken token24 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserShelterGenius item25 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserShelterGenius item25 = global::MessageCommand.Read((global::lorlania.UserShelterGenius)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token24, source);
 					item24.Add(item25);
 				}
@@ -266,7 +266,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserShelterProduce> item9 = userShelterProduces;
 					global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserShelterProduce item10 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserShelterProduce item10 = global::MessageCommand.Read((global::lorlania.UserShelterProduce)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
 					item9.Add(item10);
 				}
@@ -291,7 +291,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.UserShelterTime> item11 = userShelterTimes;
 					global::ProtoBuf.SubItemToken token11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.UserShelterTime item12 = global::MessageCommand.Read(null, source);
+					global::lorlania.UserShelterTime item12 = global::MessageCommand.Read((global::lorlania.UserShelterTime)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token11, source);
 					item11.Add(item12);
 				}
@@ -316,7 +316,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.Mail> item20 = mails;
 					global::ProtoBuf.SubItemToken token20 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.Mail item21 = global::MessageCommand.Read(null, source);
+					global::lorlania.Mail item21 = global::MessageCommand.Read((global::lorlania.Mail)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token20, source);
 					item20.Add(item21);
 				}
@@ -341,7 +341,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.MafiaSkillRecord> item18 = mafiaSkillRecords;
 					global::ProtoBuf.SubItemToken token18 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.MafiaSkillRecord item19 = global::MessageCommand.Read(null, source);
+					global::lorlania.MafiaSkillRecord item19 = global::MessageCommand.Read((global::lorlania.MafiaSkillRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token18, source);
 					item18.Add(item19);
 				}
@@ -366,7 +366,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.MafiaSkillUserRecord> item7 = mafiaSkillUserRecords;
 					global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.MafiaSkillUserRecord item8 = global::MessageCommand.Read(null, source);
+					global::lorlania.MafiaSkillUserRecord item8 = global::MessageCommand.Read((global::lorlania.MafiaSkillUserRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
 					item7.Add(item8);
 				}
@@ -391,7 +391,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.MafiaStoreRecord> item32 = mafiaStoreRecords;
 					global::ProtoBuf.SubItemToken token32 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.MafiaStoreRecord item33 = global::MessageCommand.Read(null, source);
+					global::lorlania.MafiaStoreRecord item33 = global::MessageCommand.Read((global::lorlania.MafiaStoreRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token32, source);
 					item32.Add(item33);
 				}
@@ -416,7 +416,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.MafiaStoreUser> item34 = mafiaStoreUsers;
 					global::ProtoBuf.SubItemToken token34 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.MafiaStoreUser item35 = global::MessageCommand.Read(null, source);
+					global::lorlania.MafiaStoreUser item35 = global::MessageCommand.Read((global::lorlania.MafiaStoreUser)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token34, source);
 					item34.Add(item35);
 				}
@@ -441,7 +441,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.MafiaSignRecord> item36 = mafiaSignRecords;
 					global::ProtoBuf.SubItemToken token36 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.MafiaSignRecord item37 = global::MessageCommand.Read(null, source);
+					global::lorlania.MafiaSignRecord item37 = global::MessageCommand.Read((global::lorlania.MafiaSignRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token36, source);
 					item36.Add(item37);
 				}
@@ -466,7 +466,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.Backpack> item38 = backpacks;
 					global::ProtoBuf.SubItemToken token38 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.Backpack item39 = global::MessageCommand.Read(null, source);
+					global::lorlania.Backpack item39 = global::MessageCommand.Read((global::lorlania.Backpack)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token38, source);
 					item38.Add(item39);
 				}
@@ -491,7 +491,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.AlianceUser> item40 = alianceUsers;
 					global::ProtoBuf.SubItemToken token40 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.AlianceUser item41 = global::MessageCommand.Read(null, source);
+					global::lorlania.AlianceUser item41 = global::MessageCommand.Read((global::lorlania.AlianceUser)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token40, source);
 					item40.Add(item41);
 				}
@@ -516,7 +516,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.AlianceBackpack> item42 = alianceBackpacks;
 					global::ProtoBuf.SubItemToken token42 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.AlianceBackpack item43 = global::MessageCommand.Read(null, source);
+					global::lorlania.AlianceBackpack item43 = global::MessageCommand.Read((global::lorlania.AlianceBackpack)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token42, source);
 					item42.Add(item43);
 				}
@@ -541,7 +541,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.Aliance> item44 = aliances;
 					global::ProtoBuf.SubItemToken token44 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.Aliance item45 = global::MessageCommand.Read(null, source);
+					global::lorlania.Aliance item45 = global::MessageCommand.Read((global::lorlania.Aliance)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token44, source);
 					item44.Add(item45);
 				}
@@ -566,7 +566,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.MafiaTaskBoxRecord> item46 = mafiaTaskBoxRecords;
 					global::ProtoBuf.SubItemToken token46 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.MafiaTaskBoxRecord item47 = global::MessageCommand.Read(null, source);
+					global::lorlania.MafiaTaskBoxRecord item47 = global::MessageCommand.Read((global::lorlania.MafiaTaskBoxRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token46, source);
 					item46.Add(item47);
 				}
@@ -591,7 +591,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.ActivityCodeUser> item48 = activityCodeUsers;
 					global::ProtoBuf.SubItemToken token48 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.ActivityCodeUser item49 = global::MessageCommand.Read(null, source);
+					global::lorlania.ActivityCodeUser item49 = global::MessageCommand.Read((global::lorlania.ActivityCodeUser)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token48, source);
 					item48.Add(item49);
 				}
@@ -688,7 +688,7 @@ public sealed partial class MessageCommand : TypeModel
 					global::System.Collections.Generic.List<global::lorlania.WorldMapResourceHold> item = worldMapResourceHolds;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// null gives each element a fresh instance.
-					global::lorlania.WorldMapResourceHold item2 = global::MessageCommand.Read(null, source);
+					global::lorlania.WorldMapResourceHold item2 = global::MessageCommand.Read((global::lorlania.WorldMapResourceHold)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					item.Add(item2);
 				}
@@ -839,7 +839,7 @@ public sealed partial class MessageCommand : TypeModel
 				{
 					global::System.Collections.Generic.List<global::lorlania.Backpack> item = backpacks;
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					global::lorlania.Backpack item2 = global::MessageCommand.Read(null, source);
+					global::lorlania.Backpack item2 = global::MessageCommand.Read((global::lorlania.Backpack)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 					item.Add(item2);
 				}
@@ -958,7 +958,7 @@ public sealed partial class MessageCommand : TypeModel
 					global::System.Collections.Generic.List<global::lorlania.BossMafiaRecord> item = bossMafiaRecords;
 					global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
 					// null gives each list element a fresh instance.
-					global::lorlania.BossMafiaRecord item2 = global::MessageCommand.Read(null, source);
+					global::lorlania.BossMafiaRecord item2 = global::MessageCommand.Read((global::lorlania.BossMafiaRecord)null, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
 					item.Add(item2);
 				}

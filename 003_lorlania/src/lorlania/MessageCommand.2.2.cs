@@ -1,4 +1,3 @@
-namespace lorlania {
 	public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
 		
 		/// <summary>
@@ -51,7 +50,6 @@ namespace lorlania {
 							if (!(val is null)) list.Add(val);
 						}
 						while (source.TryReadFieldHeader(fieldNumber1));
-						obj.taskUsers = list;
 						break;
 					}
 			}
@@ -60,4 +58,3 @@ namespace lorlania {
 		}
 	
 	}
-}

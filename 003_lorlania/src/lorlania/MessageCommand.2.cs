@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 
-namespace lorlania
-{
+using lorlania;
 
     public sealed partial class MessageCommand : TypeModel
     {
@@ -715,4 +714,3 @@ namespace lorlania
                 return value;
             }
     }
-}

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace lorlania {
+using lorlania;
 
     public sealed partial class MessageCommand : TypeModel {
         static void Write(AlianceUser val, ProtoWriter dest) {
@@ -21,7 +21,7 @@ namespace lorlania {
                 // These field numbers and wire types are the wire contract with the other side.
                 // Renumbering a field or switching it between Varint and String breaks peers that
                 // use the old layout.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             {
@@ -35,7 +35,7 @@ namespace lorlania {
             }
             field = val.fight;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             {
@@ -47,12 +47,12 @@ namespace lorlania {
             }
             field = val.level;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             field = val.pos;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             {
@@ -73,12 +73,12 @@ namespace lorlania {
             }
             field = val.aid;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             field = val.uid;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             // Unknown fields captured by the reader's default case are re-emitted here, after all
@@ -222,7 +222,7 @@ namespace lorlania {
             int field;
             field = val.uid;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             {
@@ -231,7 +231,7 @@ namespace lorlania {
                     List<int>.Enumerator en = list.GetEnumerator();
                     while(en.MoveNext()) {
                         int elem = en.Current;
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         // Each buff is its own varint under field 2. Zero buffs are written too,
                         // unlike the scalar fields, so the list length and order survive the round
                         // trip.
@@ -242,7 +242,7 @@ namespace lorlania {
             }
             field = val.pos;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             ProtoWriter.AppendExtensionData(val, dest);
@@ -268,7 +268,7 @@ namespace lorlania {
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            while(ProtoReader.HasSubValue(WireType.Varint, source)) list.Add(source.ReadInt32());
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(token, source);
                         } else {
                             // On the unpacked path, TryReadFieldHeader only consumes the next
@@ -309,17 +309,17 @@ namespace lorlania {
             }
             field = val.skillid;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             field = val.armstype;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             field = val.round;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             {
@@ -434,7 +434,7 @@ namespace lorlania {
             int field;
             field = val.uid;
             if (field != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(field, dest);
             }
             {
@@ -443,7 +443,7 @@ namespace lorlania {
                     List<int>.Enumerator en = list.GetEnumerator();
                     while(en.MoveNext()) {
                         int elem = en.Current;
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(elem, dest);
                     }
                     en.Dispose();
@@ -490,7 +490,7 @@ namespace lorlania {
                         if (source.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            while(ProtoReader.HasSubValue(WireType.Varint, source)) list.Add(source.ReadInt32());
+                            while(ProtoReader.HasSubValue(WireType.Variant, source)) list.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(token, source);
                         } else {
                             int num2 = source.FieldNumber;
@@ -654,5 +654,4 @@ namespace lorlania {
             ProtoWriter.AppendExtensionData(val, dest);
         }
     }
-}
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace lorlania {
 	public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
 
 		/// <summary>
@@ -49,7 +48,6 @@ namespace lorlania {
 							if (!(val is null)) list.Add(val);
 						}
 						while (source.TryReadFieldHeader(fieldNumber1));
-						obj.UserServers = list;
 						break;
 					}
 			}
@@ -57,4 +55,3 @@ namespace lorlania {
 			return obj;
 		}
 	}
-}

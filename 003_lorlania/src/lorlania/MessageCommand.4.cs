@@ -1,5 +1,4 @@
-namespace lorlania
-{
+using lorlania;
  using System;
  using System.Collections.Generic;
  using ProtoBuf;
@@ -69,7 +68,7 @@ namespace lorlania
    if(value.hate != default(int))
    {
     // A negative int32 is written as a 10-byte varint.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(value.hate, dest);
    }
 
@@ -291,7 +290,7 @@ namespace lorlania
    if(value.GetType()!= typeof(global::lorlania.GetWorldMapResourceHoldRequest)) TypeModel.ThrowUnexpectedSubtype(typeof(global::lorlania.GetWorldMapResourceHoldRequest), value.GetType());
    if(value.pos != default(int))
    {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(value.pos, dest);
    }
 
@@ -875,4 +874,3 @@ namespace lorlania
 
   }
  }
-}

@@ -1,4 +1,3 @@
-namespace lorlania {
 	public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
 		
 		private static void Write(global::lorlania.UpdateWorldTaskDoubleRequest obj, global::ProtoBuf.ProtoWriter dest)
@@ -41,4 +40,3 @@ namespace lorlania {
 			return obj;
 		}
 	}
-}

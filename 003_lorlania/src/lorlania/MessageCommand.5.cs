@@ -4,13 +4,12 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable CS0612, CS0618, CS1591, CS1573, CS1584, CS1658
-namespace lorlania {
     public sealed partial class MessageCommand: TypeModel {
         
         /// <summary>
         /// Maps a request code read from the wire to a ServiceEnum member. Wire values run from 1
-        /// to 162 without gaps, one per case. For example, 5 yields login_shop_3057 and 162 yields
-        /// client_mall_favorite_list_115255. The digits at the end of a member name play no part in
+        /// to 162 without gaps, one per case. For example, 5 yields NoticeHandler and 162 yields
+        /// GetUserPartnerChipsHandler. The member's own C# number plays no part in
         /// this mapping; only the case label does.
         /// </summary>
         private static lorlania.ServiceEnum Read(lorlania.ServiceEnum value, ProtoReader source) {
@@ -23,490 +22,490 @@ namespace lorlania {
                 // reordering them changes what codes already in use mean, so a new member needs
                 // the next free number, 163.
                 case 1:
-                    result = ServiceEnum.login_fitting_96338;
+                    result = ServiceEnum.InitBaseDataHandler;
                     break;
                 case 2:
-                    result = ServiceEnum.login_viplevel_12257;
+                    result = ServiceEnum.LoginHandler;
                     break;
                 case 3:
-                    result = ServiceEnum.login_task_2225;
+                    result = ServiceEnum.LoginRegisterHandler;
                     break;
                 case 4:
-                    result = ServiceEnum.login_rank_4272;
+                    result = ServiceEnum.ChooseServerHandler;
                     break;
                 case 5:
-                    result = ServiceEnum.login_shop_3057;
+                    result = ServiceEnum.NoticeHandler;
                     break;
                 case 6:
-                    result = ServiceEnum.login_mail_5648;
+                    result = ServiceEnum.CreateRoleHandler;
                     break;
                 case 7:
-                    result = ServiceEnum.login_achieve_28221;
+                    result = ServiceEnum.RandomNameHandler;
                     break;
                 case 8:
-                    result = ServiceEnum.login_firstchip_16365;
+                    result = ServiceEnum.RepairHandler;
                     break;
                 case 9:
-                    result = ServiceEnum.login_wanted_19909;
+                    result = ServiceEnum.BatchRepairHandler;
                     break;
                 case 10:
-                    result = ServiceEnum.login_scratch_91826;
+                    result = ServiceEnum.ResolveHandler;
                     break;
                 case 11:
-                    result = ServiceEnum.login_lifetime_27844;
+                    result = ServiceEnum.DeployHandler;
                     break;
                 case 12:
-                    result = ServiceEnum.login_hearticon_11822;
+                    result = ServiceEnum.GetUserInfoHandler;
                     break;
                 case 13:
-                    result = ServiceEnum.login_continue_12189;
+                    result = ServiceEnum.GetMachineUserInfoHandler;
                     break;
                 case 14:
-                    result = ServiceEnum.ss_login_34951;
+                    result = ServiceEnum.GetUserWorldMapHandler;
                     break;
                 case 15:
-                    result = ServiceEnum.client_checkupdate_23252;
+                    result = ServiceEnum.GetMachineUserWorldMapHandler;
                     break;
                 case 16:
-                    result = ServiceEnum.check_gamewallet_114950;
+                    result = ServiceEnum.GetWorldMapStateHandler;
                     break;
                 case 17:
-                    result = ServiceEnum.get_exchangerate_119280;
+                    result = ServiceEnum.GetAliancesHandler;
                     break;
                 case 18:
-                    result = ServiceEnum.client_verifytoken_23363;
+                    result = ServiceEnum.CreateAlianceHandler;
                     break;
                 case 19:
-                    result = ServiceEnum.check_device_25824;
+                    result = ServiceEnum.GetAlianceBackpackHandler;
                     break;
                 case 20:
-                    result = ServiceEnum.client_checkdisable_24685;
+                    result = ServiceEnum.ExchangeAlianceItemHandler;
                     break;
                 case 21:
-                    result = ServiceEnum.login_gm_25487;
+                    result = ServiceEnum.GetAlianceUserEnemyHandler;
                     break;
                 case 22:
-                    result = ServiceEnum.you_guess_61533;
+                    result = ServiceEnum.FiredAlianceUserHandler;
                     break;
                 case 23:
-                    result = ServiceEnum.client_userlevelup_32414;
+                    result = ServiceEnum.FiredAlianceHandler;
                     break;
                 case 24:
-                    result = ServiceEnum.client_vipexp_111137;
+                    result = ServiceEnum.GetAlianceApplyHandler;
                     break;
                 case 25:
-                    result = ServiceEnum.client_vip2exp_76908;
+                    result = ServiceEnum.CheckAlianceApplyHandler;
                     break;
                 case 26:
-                    result = ServiceEnum.client_chargeinfo_19345;
+                    result = ServiceEnum.AutoCheckAlianceApplyHandler;
                     break;
                 case 27:
-                    result = ServiceEnum.client_month_card_100881;
+                    result = ServiceEnum.GetAliancePositionHandler;
                     break;
                 case 28:
-                    result = ServiceEnum.client_chargemonthcard_114970;
+                    result = ServiceEnum.GetAlianceUserHandler;
                     break;
                 case 29:
-                    result = ServiceEnum.client_buyitem_35143;
+                    result = ServiceEnum.EmbattleAliancePositionHandler;
                     break;
                 case 30:
-                    result = ServiceEnum.client_useitem_27245;
+                    result = ServiceEnum.AutoEmbattleAliancePositionHandler;
                     break;
                 case 31:
-                    result = ServiceEnum.client_qa_38722;
+                    result = ServiceEnum.UpdateAlianceHandler;
                     break;
                 case 32:
-                    result = ServiceEnum.client_finishqa_34553;
+                    result = ServiceEnum.SubmitAlianceApplyHandler;
                     break;
                 case 33:
-                    result = ServiceEnum.client_finishguide_18106;
+                    result = ServiceEnum.GetFightPartnerHandler;
                     break;
                 case 34:
-                    result = ServiceEnum.client_advertiseimpress_76719;
+                    result = ServiceEnum.GetFightReadyDataHandler;
                     break;
                 case 35:
-                    result = ServiceEnum.client_advertiseclick_39444;
+                    result = ServiceEnum.ReleaseAlianceBusinessHandler;
                     break;
                 case 36:
-                    result = ServiceEnum.client_advertisejump_46104;
+                    result = ServiceEnum.GetAlianceBusinessHandler;
                     break;
                 case 37:
-                    result = ServiceEnum.client_advertiseshare_62606;
+                    result = ServiceEnum.SubmitAlianceBusinessHandler;
                     break;
                 case 38:
-                    result = ServiceEnum.client_buyvideopass_43579;
+                    result = ServiceEnum.GetUserAlianceBusinessHandler;
                     break;
                 case 39:
-                    result = ServiceEnum.client_flashpopout_91667;
+                    result = ServiceEnum.CancleAlianceBusinessHandler;
                     break;
                 case 40:
-                    result = ServiceEnum.client_prizeroom_105046;
+                    result = ServiceEnum.GetChatRoomHandler;
                     break;
                 case 41:
-                    result = ServiceEnum.client_winningsystem_129921;
+                    result = ServiceEnum.SubmitUserFriendApplyHandler;
                     break;
                 case 42:
-                    result = ServiceEnum.client_shakeshake_60844;
+                    result = ServiceEnum.CheckUserFriendApplyHandler;
                     break;
                 case 43:
-                    result = ServiceEnum.client_getshakeprize_70883;
+                    result = ServiceEnum.GetUserFriendHandler;
                     break;
                 case 44:
-                    result = ServiceEnum.client_personeventshow_60746;
+                    result = ServiceEnum.GetUserFriendApplyHandler;
                     break;
                 case 45:
-                    result = ServiceEnum.client_personeventstart_60260;
+                    result = ServiceEnum.GetMailHandler;
                     break;
                 case 46:
-                    result = ServiceEnum.client_personeventclick_50781;
+                    result = ServiceEnum.ReceiveMailHandler;
                     break;
                 case 47:
-                    result = ServiceEnum.client_guideover_33803;
+                    result = ServiceEnum.AutoReceiveMailHandler;
                     break;
                 case 48:
-                    result = ServiceEnum.client_pushscratch_35855;
+                    result = ServiceEnum.DelMailHandler;
                     break;
                 case 49:
-                    result = ServiceEnum.client_droplotto_30915;
+                    result = ServiceEnum.AutoDelMailHandler;
                     break;
                 case 50:
-                    result = ServiceEnum.client_getfirstchipprize_87791;
+                    result = ServiceEnum.GetTaskUserHandler;
                     break;
                 case 51:
-                    result = ServiceEnum.client_getreward_26052;
+                    result = ServiceEnum.ReceiveTaskHandler;
                     break;
                 case 52:
-                    result = ServiceEnum.client_getranlist_33245;
+                    result = ServiceEnum.ReceiveTaskBoxHandler;
                     break;
                 case 53:
-                    result = ServiceEnum.client_getvlv_23791;
+                    result = ServiceEnum.UpdateTaskUserHandler;
                     break;
                 case 54:
-                    result = ServiceEnum.client_putwantedposter_54525;
+                    result = ServiceEnum.GetAchievementUserHandler;
                     break;
                 case 55:
-                    result = ServiceEnum.client_getmailinfo_34812;
+                    result = ServiceEnum.ReceiveAchievementHandler;
                     break;
                 case 56:
-                    result = ServiceEnum.client_clearoldmail_36414;
+                    result = ServiceEnum.ReceiveAchievementBoxHandler;
                     break;
                 case 57:
-                    result = ServiceEnum.client_buybildingaward_69541;
+                    result = ServiceEnum.UpdateAchievementUserHandler;
                     break;
                 case 58:
-                    result = ServiceEnum.client_lookbuilding_36820;
+                    result = ServiceEnum.SattleBaseMapPveHandler;
                     break;
                 case 59:
-                    result = ServiceEnum.client_gmgiverats_37972;
+                    result = ServiceEnum.GetUserDataVersionHandler;
                     break;
                 case 60:
-                    result = ServiceEnum.client_gmoperate_32177;
+                    result = ServiceEnum.GetInitBaseDataVersionHandler;
                     break;
                 case 61:
-                    result = ServiceEnum.client_gmleavebattle_32307;
+                    result = ServiceEnum.GetUserDataHandler;
                     break;
                 case 62:
-                    result = ServiceEnum.client_requestlink_35062;
+                    result = ServiceEnum.GetInitBaseDataHandler;
                     break;
                 case 63:
-                    result = ServiceEnum.client_beingsendgift_38251;
+                    result = ServiceEnum.GetAlianceHandler;
                     break;
                 case 64:
-                    result = ServiceEnum.client_gmsendgift_31068;
+                    result = ServiceEnum.GetRookieGuideHandler;
                     break;
                 case 65:
-                    result = ServiceEnum.client_gmquerylink_33319;
+                    result = ServiceEnum.UpdateRookieGuideHandler;
                     break;
                 case 66:
-                    result = ServiceEnum.client_gmclosegift_31453;
+                    result = ServiceEnum.AlianceTaskPublishHandler;
                     break;
                 case 67:
-                    result = ServiceEnum.client_getuserinfo_34357;
+                    result = ServiceEnum.GetAlianceSearchHandler;
                     break;
                 case 68:
-                    result = ServiceEnum.client_gmsetprize_41986;
+                    result = ServiceEnum.GetAlianceTaskHandler;
                     break;
                 case 69:
-                    result = ServiceEnum.client_askgiftprize_98070;
+                    result = ServiceEnum.AnotherBatchHandler;
                     break;
                 case 70:
-                    result = ServiceEnum.client_getblacklistdata_72420;
+                    result = ServiceEnum.DeleteFriendHandler;
                     break;
                 case 71:
-                    result = ServiceEnum.client_check_push_switch_74850;
+                    result = ServiceEnum.GetMarchHandler;
                     break;
                 case 72:
-                    result = ServiceEnum.client_setting_push_switch_74319;
+                    result = ServiceEnum.AddMarchHandler;
                     break;
                 case 73:
-                    result = ServiceEnum.client_promoter_connected_87070;
+                    result = ServiceEnum.GetPvpFightHandler;
                     break;
                 case 74:
-                    result = ServiceEnum.client_temporary_accounts_connected_70945;
+                    result = ServiceEnum.GetPvpSettleHandler;
                     break;
                 case 75:
-                    result = ServiceEnum.client_get_earned_86613;
+                    result = ServiceEnum.SubmitPvpSettleHandler;
                     break;
                 case 76:
-                    result = ServiceEnum.seat_10228;
+                    result = ServiceEnum.GetBackpackHandler;
                     break;
                 case 77:
-                    result = ServiceEnum.machineinfo_64934;
+                    result = ServiceEnum.BuyShopHandler;
                     break;
                 case 78:
-                    result = ServiceEnum.shake_15967;
+                    result = ServiceEnum.GetActivityShopHandler;
                     break;
                 case 79:
-                    result = ServiceEnum.login_task_uninfo_38671;
+                    result = ServiceEnum.ReceiveCardHandler;
                     break;
                 case 80:
-                    result = ServiceEnum.login_achieve_uninfo_56244;
+                    result = ServiceEnum.UpdateShopHandler;
                     break;
                 case 81:
-                    result = ServiceEnum.login_day_task_activity_uninfo_106425;
+                    result = ServiceEnum.SubmitPveSettleHandler;
                     break;
                 case 82:
-                    result = ServiceEnum.login_week_task_activity_uninfo_108549;
+                    result = ServiceEnum.GetAllWorldMapResourceHoldHandler;
                     break;
                 case 83:
-                    result = ServiceEnum.login_shop_uninfo_35172;
+                    result = ServiceEnum.GetWorldMapResourceHoldHandler;
                     break;
                 case 84:
-                    result = ServiceEnum.login_stuffbox_uninfo_29179;
+                    result = ServiceEnum.GiveUpWorldMapResourceHoldHandler;
                     break;
                 case 85:
-                    result = ServiceEnum.login_exchange_uninfo_48094;
+                    result = ServiceEnum.GetPvpFightPartnerHandler;
                     break;
                 case 86:
-                    result = ServiceEnum.login_boxitem_uninfo_28937;
+                    result = ServiceEnum.GetAllBackpackHandler;
                     break;
                 case 87:
-                    result = ServiceEnum.login_banklist_uninfo_34286;
+                    result = ServiceEnum.UnlockShelterHandler;
                     break;
                 case 88:
-                    result = ServiceEnum.login_bankrecord_uninfo_38110;
+                    result = ServiceEnum.UnlockShelterPartsHandler;
                     break;
                 case 89:
-                    result = ServiceEnum.login_deliveryBoxRecord_uninfo_52594;
+                    result = ServiceEnum.RepairShelterPartsHandler;
                     break;
                 case 90:
-                    result = ServiceEnum.login_rankawardlist_uninfo_41987;
+                    result = ServiceEnum.RepairShelterHandler;
                     break;
                 case 91:
-                    result = ServiceEnum.login_today_rank_uninfo_29239;
+                    result = ServiceEnum.GuideUnlockShelterHandler;
                     break;
                 case 92:
-                    result = ServiceEnum.login_yesterday_rank_uninfo_33687;
+                    result = ServiceEnum.GetGuidePvpFightHandler;
                     break;
                 case 93:
-                    result = ServiceEnum.login_populary_rank_uninfo_31820;
+                    result = ServiceEnum.SubmitGuidePvpSettleHandler;
                     break;
                 case 94:
-                    result = ServiceEnum.login_vip_rank_uninfo_24867;
+                    result = ServiceEnum.GetServerHandler;
                     break;
                 case 95:
-                    result = ServiceEnum.login_viplibao_uninfo_36424;
+                    result = ServiceEnum.RevivalHandler;
                     break;
                 case 96:
-                    result = ServiceEnum.login_viplibao_task_uninfo_47847;
+                    result = ServiceEnum.UpdateServerStateHandler;
                     break;
                 case 97:
-                    result = ServiceEnum.login_catToys_uninfo_30937;
+                    result = ServiceEnum.JoinAlianceTaskHandler;
                     break;
                 case 98:
-                    result = ServiceEnum.login_chargeTask_uninfo_38384;
+                    result = ServiceEnum.GetAlianceTaskFightHandler;
                     break;
                 case 99:
-                    result = ServiceEnum.login_sysNotice_uninfo_35644;
+                    result = ServiceEnum.GetRankListHandler;
                     break;
                 case 100:
-                    result = ServiceEnum.login_totalExpense_uninfo_49561;
+                    result = ServiceEnum.GetRedPointHandler;
                     break;
                 case 101:
-                    result = ServiceEnum.login_totalExpense_dayrank_uninfo_82713;
+                    result = ServiceEnum.GetUserHateHandler;
                     break;
                 case 102:
-                    result = ServiceEnum.login_totalExpense_allrank_uninfo_81777;
+                    result = ServiceEnum.DelUserHateHandler;
                     break;
                 case 103:
-                    result = ServiceEnum.login_getuserdata_uninfo_39370;
+                    result = ServiceEnum.GetActivityHandler;
                     break;
                 case 104:
-                    result = ServiceEnum.login_final_user_data_uninfo_49971;
+                    result = ServiceEnum.GetActivityRecordHandler;
                     break;
                 case 105:
-                    result = ServiceEnum.login_push_uninfo_27118;
+                    result = ServiceEnum.GetActivityCodeHandler;
                     break;
                 case 106:
-                    result = ServiceEnum.login_getscratch_uninfo_60739;
+                    result = ServiceEnum.GetActivityGrowupNumberHandler;
                     break;
                 case 107:
-                    result = ServiceEnum.login_getnewbie_uninfo_41791;
+                    result = ServiceEnum.GetActivityAwardHandler;
                     break;
                 case 108:
-                    result = ServiceEnum.login_firstcharge_uninfo_58876;
+                    result = ServiceEnum.GetActivityGrowupInvestHandler;
                     break;
                 case 109:
-                    result = ServiceEnum.login_moremodifycreditact_uninfo_89254;
+                    result = ServiceEnum.UpdateChallengeUserHandler;
                     break;
                 case 110:
-                    result = ServiceEnum.login_secondcharge_uninfo_61272;
+                    result = ServiceEnum.ReceiveChallengeHandler;
                     break;
                 case 111:
-                    result = ServiceEnum.login_marriage_uninfo_42303;
+                    result = ServiceEnum.GetChallengeRecordHandler;
                     break;
                 case 112:
-                    result = ServiceEnum.login_firstbuytiplist_uninfo_71918;
+                    result = ServiceEnum.CreatePartnerHandler;
                     break;
                 case 113:
-                    result = ServiceEnum.login_chargeconvert_uninfo_49497;
+                    result = ServiceEnum.ConvertHandler;
                     break;
                 case 114:
-                    result = ServiceEnum.login_voucher_uninfo_37787;
+                    result = ServiceEnum.GetChapterHandler;
                     break;
                 case 115:
-                    result = ServiceEnum.login_activity_uninfo_40003;
+                    result = ServiceEnum.UpdateChapterHandler;
                     break;
                 case 116:
-                    result = ServiceEnum.login_actLoginGet_uninfo_41095;
+                    result = ServiceEnum.FindUserHandler;
                     break;
                 case 117:
-                    result = ServiceEnum.login_gift_uninfo_31925;
+                    result = ServiceEnum.CloseUserHandler;
                     break;
                 case 118:
-                    result = ServiceEnum.login_randguess_uninfo_46679;
+                    result = ServiceEnum.SendEmailHandler;
                     break;
                 case 119:
-                    result = ServiceEnum.login_DailyPromotion_uninfo_56988;
+                    result = ServiceEnum.GetTimeDrawAwardHandler;
                     break;
                 case 120:
-                    result = ServiceEnum.login_awardituation_uninfo_46011;
+                    result = ServiceEnum.FaxingActivityCodeHandler;
                     break;
                 case 121:
-                    result = ServiceEnum.login_request_awardituation_uninfo_59459;
+                    result = ServiceEnum.ReadMailHandler;
                     break;
                 case 122:
-                    result = ServiceEnum.login_live_uninfo_36947;
+                    result = ServiceEnum.GetShelterGeniusHandler;
                     break;
                 case 123:
-                    result = ServiceEnum.login_seats_uninfo_40474;
+                    result = ServiceEnum.LevelUpGeniusHandler;
                     break;
                 case 124:
-                    result = ServiceEnum.login_build_uninfo_39511;
+                    result = ServiceEnum.ResetGeniusHandler;
                     break;
                 case 125:
-                    result = ServiceEnum.login_marriage_push_14585;
+                    result = ServiceEnum.LevelUpArmsHandler;
                     break;
                 case 126:
-                    result = ServiceEnum.login_gift_push_8797;
+                    result = ServiceEnum.QuickenTimeHandler;
                     break;
                 case 127:
-                    result = ServiceEnum.login_hitPushData_uninfo_63214;
+                    result = ServiceEnum.GetDepartRecordHandler;
                     break;
                 case 128:
-                    result = ServiceEnum.client_deliveryboxitem_45759;
+                    result = ServiceEnum.DepartBaseMapPveHandler;
                     break;
                 case 129:
-                    result = ServiceEnum.client_dblist_22708;
+                    result = ServiceEnum.MakePartsHandler;
                     break;
                 case 130:
-                    result = ServiceEnum.client_request_rank_list_29728;
+                    result = ServiceEnum.ReceivePartsHandler;
                     break;
                 case 131:
-                    result = ServiceEnum.client_dailypromotion_32129;
+                    result = ServiceEnum.MafiaSignHandler;
                     break;
                 case 132:
-                    result = ServiceEnum.client_catcoinrankinfo_65556;
+                    result = ServiceEnum.GetMafiaSignHandler;
                     break;
                 case 133:
-                    result = ServiceEnum.client_vip_rank_35058;
+                    result = ServiceEnum.GetMafiaTaskRecordHandler;
                     break;
                 case 134:
-                    result = ServiceEnum.client_vip_rank_chest_39911;
+                    result = ServiceEnum.ReceiveMafiaTaskHandler;
                     break;
                 case 135:
-                    result = ServiceEnum.client_markwatelweb_60211;
+                    result = ServiceEnum.ReceiveMafiaTaskBoxHandler;
                     break;
                 case 136:
-                    result = ServiceEnum.client_pharaoh_awardpool_73569;
+                    result = ServiceEnum.UpdateMafiaTaskHandler;
                     break;
                 case 137:
-                    result = ServiceEnum.client_activity_award_55213;
+                    result = ServiceEnum.MafiaContributeHandler;
                     break;
                 case 138:
-                    result = ServiceEnum.client_give_bugiftnumber_66146;
+                    result = ServiceEnum.GetMafiaSkillHandler;
                     break;
                 case 139:
-                    result = ServiceEnum.client_get_to_buygift_create_sendUser_80143;
+                    result = ServiceEnum.LevelUpMafiaSkillHandler;
                     break;
                 case 140:
-                    result = ServiceEnum.client_start_charge_award_activity_115817;
+                    result = ServiceEnum.OneClickCollectionHandler;
                     break;
                 case 141:
-                    result = ServiceEnum.client_charge_award_activity_114500;
+                    result = ServiceEnum.GetShelterProduceHandler;
                     break;
                 case 142:
-                    result = ServiceEnum.client_marriage_vote_155510;
+                    result = ServiceEnum.GetBossWorldHandler;
                     break;
                 case 143:
-                    result = ServiceEnum.client_marriage_daily_table_156862;
+                    result = ServiceEnum.GetBossMafiaHandler;
                     break;
                 case 144:
-                    result = ServiceEnum.client_marriage_gift_give_151642;
+                    result = ServiceEnum.BossWorldChallengeHandler;
                     break;
                 case 145:
-                    result = ServiceEnum.client_marriage_invite_115569;
+                    result = ServiceEnum.BossMafiaChallengeHandler;
                     break;
                 case 146:
-                    result = ServiceEnum.client_distribution_info_93659;
+                    result = ServiceEnum.UpdateMafiaStoreHandler;
                     break;
                 case 147:
-                    result = ServiceEnum.client_distribution_beInvite_116953;
+                    result = ServiceEnum.MafiaBuyHandler;
                     break;
                 case 148:
-                    result = ServiceEnum.client_external_disable_111836;
+                    result = ServiceEnum.GetMafiaStoreHandler;
                     break;
                 case 149:
-                    result = ServiceEnum.client_roll_marquee_141482;
+                    result = ServiceEnum.GetBossPvpFightHandler;
                     break;
                 case 150:
-                    result = ServiceEnum.client_personally_establish_return_activity_178981;
+                    result = ServiceEnum.CleanMafiaTaskHandler;
                     break;
                 case 151:
-                    result = ServiceEnum.client_distribution_withdrawal_142710;
+                    result = ServiceEnum.ExitMafiaHandler;
                     break;
                 case 152:
-                    result = ServiceEnum.client_distribution_hasBinded_146997;
+                    result = ServiceEnum.UpdatePartnerDeployHandler;
                     break;
                 case 153:
-                    result = ServiceEnum.client_continueCharge_102426;
+                    result = ServiceEnum.UpdateUserServerHandler;
                     break;
                 case 154:
-                    result = ServiceEnum.client_weixin_official_account_201938;
+                    result = ServiceEnum.UploadUserDataHandler;
                     break;
                 case 155:
-                    result = ServiceEnum.client_april_pie_activity_important_data_159406;
+                    result = ServiceEnum.GetAllUserDataHandler;
                     break;
                 case 156:
-                    result = ServiceEnum.client_april_pie_activity_recharge_info_178275;
+                    result = ServiceEnum.UpdateBackPackDataHandler;
                     break;
                 case 157:
-                    result = ServiceEnum.client_gm_giveProp_130091;
+                    result = ServiceEnum.GetWorldMapDataHandler;
                     break;
                 case 158:
-                    result = ServiceEnum.client_get_mall_talk_info_112723;
+                    result = ServiceEnum.ReceiveWorldTaskHandler;
                     break;
                 case 159:
-                    result = ServiceEnum.client_get_mall_use_point_113117;
+                    result = ServiceEnum.GetWorldTaskRecordHandler;
                     break;
                 case 160:
-                    result = ServiceEnum.client_mall_buy_112080;
+                    result = ServiceEnum.UpdateWorldTaskRecordHandler;
                     break;
                 case 161:
-                    result = ServiceEnum.client_mall_favorite_126767;
+                    result = ServiceEnum.UpdateWorldTaskDoubleHandler;
                     break;
                 case 162:
-                    result = ServiceEnum.client_mall_favorite_list_115255;
+                    result = ServiceEnum.GetUserPartnerChipsHandler;
                     break;
                 // Zero, negatives and anything above 162 land here, so an unknown code is never
                 // silently mapped to some default member. ThrowEnumException is given the enum
@@ -1011,6 +1010,5 @@ namespace lorlania {
             return obj;
         }
     }
-}
 
 #pragma warning restore CS0612, CS0618, CS1591, CS1573, CS1584, CS1658

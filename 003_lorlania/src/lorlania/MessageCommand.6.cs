@@ -1,4 +1,3 @@
-namespace lorlania {
 	public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
 		
 		/// <summary>
@@ -56,4 +55,3 @@ namespace lorlania {
 			return obj;
 		}
 	}
-}

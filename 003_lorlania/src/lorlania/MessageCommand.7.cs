@@ -1,4 +1,3 @@
-namespace lorlania {
 	public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
 
 		/// <summary>
@@ -266,4 +265,3 @@ namespace lorlania {
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 		}
 	}
-}

@@ -1,4 +1,3 @@
-namespace lorlania {
 	public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel {
 		/// <summary>
 		/// Reads an UpdateShopResponse and merges it into obj when one is passed in. The instance
@@ -35,7 +34,6 @@ namespace lorlania {
 							if (val is not null) list.Add(val);
 						}
 						while (source.TryReadFieldHeader(fieldNumber1));
-						obj.shopUsers = list;
 						break;
 					}
 				case 2:
@@ -53,7 +51,6 @@ namespace lorlania {
 							if (val is not null) list.Add(val);
 						}
 						while (source.TryReadFieldHeader(fieldNumber2));
-						obj.recourd = list;
 						break;
 					}
 				case 3:
@@ -73,4 +70,3 @@ namespace lorlania {
 			return obj;
 		}
 	}
-}

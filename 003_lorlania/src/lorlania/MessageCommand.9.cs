@@ -1,5 +1,4 @@
-namespace lorlania
-{
+using lorlania;
     using global::ProtoBuf;
     using global::ProtoBuf.Meta;
     using System;
@@ -1157,4 +1156,3 @@ namespace lorlania
             return obj;
         }
     }
-}

@@ -2,8 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace lorlania
-{
+using lorlania;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
   
   public sealed partial class MessageCommand : TypeModel {
@@ -23,7 +22,7 @@ namespace lorlania
       if(num1 != 0) {
         // Field 1 with varint wire type gives tag byte 0x08. For example, id 300 is encoded as 08
         // AC 02.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num1, b);
       }
       string message = a.message;
@@ -232,7 +231,7 @@ namespace lorlania
       if((object) ((object) a).GetType() != (object) typeof (Aliance)) TypeModel.ThrowUnexpectedSubtype(typeof (Aliance), ((object) a).GetType());
       int num1 = a.id;
       if(num1 != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num1, b);
       }
       string name = a.name;
@@ -264,12 +263,12 @@ namespace lorlania
       }
       int num2 = a.total;
       if(num2 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
       }
       int num3 = a.fight;
       if(num3 != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
       }
       string slogan = a.slogan;
@@ -410,12 +409,12 @@ namespace lorlania
       if((object) ((object) a).GetType() != (object) typeof (AlianceApply)) TypeModel.ThrowUnexpectedSubtype(typeof (AlianceApply), ((object) a).GetType());
       int num1 = a.id;
       if(num1 != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num1, b);
       }
       int num2 = a.uid;
       if(num2 != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
       }
       string uname = a.uname;
@@ -429,27 +428,27 @@ namespace lorlania
       }
       int ulevel = a.ulevel;
       if(ulevel != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt32(ulevel, b);
       }
       int num3 = a.slevel;
       if(num3 != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
       }
       int orangeCount = a.orangeCount;
       if(orangeCount != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(orangeCount, b);
       }
       int purpleCount = a.purpleCount;
       if(purpleCount != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(purpleCount, b);
       }
       int num4 = a.fight;
       if(num4 != 0) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         ProtoWriter.WriteInt32(num4, b);
       }
       string state = a.state;
@@ -464,7 +463,7 @@ namespace lorlania
       int num5 = a.aid;
       if(num5 != 0) {
         // Field 10 with varint wire type gives tag byte 0x50 ((10 << 3) | 0).
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
         ProtoWriter.WriteInt32(num5, b);
       }
       string aname = a.aname;
@@ -624,28 +623,28 @@ namespace lorlania
       if((object) ((object) a).GetType() != (object) typeof (AlianceBackpack)) TypeModel.ThrowUnexpectedSubtype(typeof (AlianceBackpack), ((object) a).GetType());
       long num1 = a.id;
       if(num1 != 0L) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Int64 varints take 1 to 10 bytes. For example, 127 takes 1 byte and 128 takes 2.
         ProtoWriter.WriteInt64(num1, b);
       }
       long num2 = a.aid;
       if(num2 != 0L) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt64(num2, b);
       }
       long shopid = a.shopid;
       if(shopid != 0L) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt64(shopid, b);
       }
       long itemtype = a.itemtype;
       if(itemtype != 0L) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteInt64(itemtype, b);
       }
       long quality = a.quality;
       if(quality != 0L) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt64(quality, b);
       }
       string icon = a.icon;
@@ -668,19 +667,19 @@ namespace lorlania
       }
       long num3 = a.level;
       if(num3 != 0L) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
         ProtoWriter.WriteInt64(num3, b);
       }
       long equipmenttype = a.equipmenttype;
       if(equipmenttype != 0L) {
         // Field 10 directly follows field 8 here. Reusing 9 for a new member would collide with
         // any field 9 that readers of this type keep as unknown data.
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
         ProtoWriter.WriteInt64(equipmenttype, b);
       }
       long count = a.count;
       if(count != 0L) {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
         ProtoWriter.WriteInt64(count, b);
       }
       string remark = a.remark;
@@ -694,7 +693,7 @@ namespace lorlania
       }
       long isused = a.isused;
       if(isused != 0L) {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
         ProtoWriter.WriteInt64(isused, b);
       }
       ProtoWriter.AppendExtensionData((IExtensible) a, b);
@@ -856,17 +855,17 @@ namespace lorlania
       if((object) ((object) a).GetType() != (object) typeof (AlianceBusiness)) TypeModel.ThrowUnexpectedSubtype(typeof (AlianceBusiness), ((object) a).GetType());
       int num1 = a.id;
       if(num1 != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num1, b);
       }
       int num2 = a.aid;
       if(num2 != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(num2, b);
       }
       int num3 = a.uid;
       if(num3 != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
       }
       string uname = a.uname;
@@ -880,17 +879,17 @@ namespace lorlania
       }
       int itemid = a.itemid;
       if(itemid != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(itemid, b);
       }
       int itemtype = a.itemtype;
       if(itemtype != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(itemtype, b);
       }
       int bpid = a.bpid;
       if(bpid != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(bpid, b);
       }
       string icon = a.icon;
@@ -904,22 +903,22 @@ namespace lorlania
       }
       int count = a.count;
       if(count != 0) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
         ProtoWriter.WriteInt32(count, b);
       }
       int dkp = a.dkp;
       if(dkp != 0) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
         ProtoWriter.WriteInt32(dkp, b);
       }
       int state = a.state;
       if(state != 0) {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
         ProtoWriter.WriteInt32(state, b);
       }
       int busUid = a.busUid;
       if(busUid != 0) {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
         ProtoWriter.WriteInt32(busUid, b);
       }
       // The member bus_uname is field 13, which comes before remark (field 14).
@@ -947,4 +946,3 @@ namespace lorlania
   }
   
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
-}

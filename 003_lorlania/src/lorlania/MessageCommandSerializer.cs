@@ -8,8 +8,6 @@
 //------------------------------------------------------------------------------
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006, CS8981
-namespace lorlania
-{
     public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel
     {
         private static global::lorlania.LevelUpArmsResponse Read(global::lorlania.LevelUpArmsResponse obj, global::ProtoBuf.ProtoReader reader)
@@ -624,6 +622,5 @@ namespace lorlania
         }
     }
 
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006, CS8981

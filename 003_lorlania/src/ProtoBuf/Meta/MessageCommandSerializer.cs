@@ -1,6 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ProtoBuf.Meta
-{
     public sealed partial class MessageCommand : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -160,7 +158,7 @@ namespace ProtoBuf.Meta
                 // sender had 0; the value is not reset.
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -169,7 +167,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.skilllevel;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -358,7 +356,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.id;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -367,7 +365,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.month;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -376,7 +374,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.days;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -385,7 +383,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.isdouble;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -394,7 +392,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.vip;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -403,7 +401,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.israre;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -421,7 +419,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.state;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -529,7 +527,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.id;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -538,7 +536,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.uid;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -611,7 +609,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.signid;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     // signid 300 is written as 08 AC 02. 0x08 is the header for field 1, and 300
                     // splits into the 7-bit groups 0x2C and 0x02; the first group carries the
                     // continuation bit, giving 0xAC. A negative value takes ten bytes because it
@@ -741,7 +739,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.id;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -750,7 +748,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.type;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -759,7 +757,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.level;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -786,7 +784,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.maxexp;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -795,7 +793,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.dkp;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -804,7 +802,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.exp;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -849,7 +847,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.prelevel;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -872,7 +870,7 @@ namespace ProtoBuf.Meta
                 var value = (global::System.Int32)obj.effecttype;
                 if(value != default)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -894,7 +892,7 @@ namespace ProtoBuf.Meta
                 {
                     // The header for field 17 as a varint is (17 << 3) | 0 = 136, written as 88
                     // 01.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
                 }
             }
@@ -902,6 +900,5 @@ namespace ProtoBuf.Meta
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}
 
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,129 @@
+namespace lorlania
+{
+    using System;
+    using System.ComponentModel;
+    using ProtoBuf;
+
+    [ProtoContract(Name="Aliance"), Serializable]
+    public class Aliance : IExtensible
+    {
+        private int _id;
+        private string _name = "";
+        private string _head = "";
+        private string _uname = "";
+        private int _total;
+        private int _fight;
+        private string _slogan = "";
+        private string _approval = "";
+        private IExtension extensionObject;
+
+        [DefaultValue(default(int)), ProtoMember(1, IsRequired=false, Name="id", DataFormat=DataFormat.TwosComplement)]
+        public int id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(2, IsRequired=false, Name="name", DataFormat=DataFormat.Default)]
+        public string name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(3, IsRequired=false, Name="head", DataFormat=DataFormat.Default)]
+        public string head
+        {
+            get
+            {
+                return this._head;
+            }
+            set
+            {
+                this._head = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(4, IsRequired=false, Name="uname", DataFormat=DataFormat.Default)]
+        public string uname
+        {
+            get
+            {
+                return this._uname;
+            }
+            set
+            {
+                this._uname = value;
+            }
+        }
+
+        [DefaultValue(default(int)), ProtoMember(5, IsRequired=false, Name="total", DataFormat=DataFormat.TwosComplement)]
+        public int total
+        {
+            get
+            {
+                return this._total;
+            }
+            set
+            {
+                this._total = value;
+            }
+        }
+
+        [DefaultValue(default(int)), ProtoMember(6, IsRequired=false, Name="fight", DataFormat=DataFormat.TwosComplement)]
+        public int fight
+        {
+            get
+            {
+                return this._fight;
+            }
+            set
+            {
+                this._fight = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(7, IsRequired=false, Name="slogan", DataFormat=DataFormat.Default)]
+        public string slogan
+        {
+            get
+            {
+                return this._slogan;
+            }
+            set
+            {
+                this._slogan = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(8, IsRequired=false, Name="approval", DataFormat=DataFormat.Default)]
+        public string approval
+        {
+            get
+            {
+                return this._approval;
+            }
+            set
+            {
+                this._approval = value;
+            }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}

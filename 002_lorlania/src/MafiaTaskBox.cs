@@ -1,0 +1,87 @@
+namespace lorlania
+{
+    using System;
+    using System.ComponentModel;
+    using ProtoBuf;
+
+    [ProtoContract(Name="MafiaTaskBox"), Serializable]
+    public class MafiaTaskBox : IExtensible
+    {
+        private int _id;
+        private string _name = "";
+        private int _count;
+        private string _award = "";
+        private int _state;
+        private IExtension extensionObject;
+
+        [DefaultValue(default(int)), ProtoMember(1, IsRequired=false, Name="id", DataFormat=DataFormat.TwosComplement)]
+        public int id
+        {
+            get
+            {
+                return this._id;
+            }
+            set
+            {
+                this._id = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(2, IsRequired=false, Name="name", DataFormat=DataFormat.Default)]
+        public string name
+        {
+            get
+            {
+                return this._name;
+            }
+            set
+            {
+                this._name = value;
+            }
+        }
+
+        [DefaultValue(default(int)), ProtoMember(3, IsRequired=false, Name="count", DataFormat=DataFormat.TwosComplement)]
+        public int count
+        {
+            get
+            {
+                return this._count;
+            }
+            set
+            {
+                this._count = value;
+            }
+        }
+
+        [DefaultValue(""), ProtoMember(4, IsRequired=false, Name="award", DataFormat=DataFormat.Default)]
+        public string award
+        {
+            get
+            {
+                return this._award;
+            }
+            set
+            {
+                this._award = value;
+            }
+        }
+
+        [DefaultValue(default(int)), ProtoMember(5, IsRequired=false, Name="state", DataFormat=DataFormat.ZigZag)]
+        public int state
+        {
+            get
+            {
+                return this._state;
+            }
+            set
+            {
+                this._state = value;
+            }
+        }
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+        }
+    }
+}
