@@ -86,3 +86,40 @@ public class BaseCompanyDataTool : SingleInstance<BaseCompanyDataTool> {
 
 
 }
+
+/// <summary>
+/// Row of base_company.
+/// </summary>
+public class BaseCompanyDAO
+{
+    public int id { get; set; }
+    public int level { get; set; }
+    public int level_exp { get; set; }
+    public int isSpecial { get; set; }
+    public string spec_condition { get; set; }
+    public string lvup_des_1_text { get; set; }
+    public string lvup_des_2_text { get; set; }
+    public string lvup_des_1_icon { get; set; }
+    public string lvup_des_2_icon { get; set; }
+    public string compayn_icon { get; set; }
+}
+
+/// <summary>
+/// A base_company row with its spec_condition parsed.
+/// </summary>
+public class BaseCompanyMoreInfoDAO
+{
+    public BaseCompanyDAO baseCompanyDAO { get; set; }
+    public List<BaseComType> spec_condition { get; set; }
+}
+
+/// <summary>
+/// One "type:condition1:condition2:condition3" group of base_company.spec_condition.
+/// </summary>
+public class BaseComType
+{
+    public int type { get; set; }
+    public int condition1 { get; set; }
+    public int condition2 { get; set; }
+    public int condition3 { get; set; }
+}

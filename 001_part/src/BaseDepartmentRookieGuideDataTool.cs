@@ -41,3 +41,17 @@ public class BaseDepartmentRookieGuideDataTool : SingleInstance<BaseDepartmentRo
         };
     }
 }
+
+/// <summary>
+/// Row of base_department_rookie_guide.
+/// </summary>
+public class BaseDepartmentRookieGuideDAO
+{
+    public int id { get; set; }
+    public string conversation { get; set; }
+    public string sceneName { get; set; }
+    public string uiWnd { get; set; }
+    public string roleid { get; set; }
+    public string btnEventType { get; set; }
+    public int objType { get; set; }
+}

@@ -50,3 +50,14 @@ public class BaseEmployeConfigDataTool : SingleInstance<BaseEmployeConfigDataToo
         };
     }
 }
+
+/// <summary>
+/// Row of base_employe_config.
+/// </summary>
+public class BaseEmployeConfigDAO
+{
+    public int id { get; set; }
+    public int level { get; set; }
+    public int lv_up_gold { get; set; }
+    public int lv_up_exp { get; set; }
+}

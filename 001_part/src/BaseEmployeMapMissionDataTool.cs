@@ -52,3 +52,15 @@ public class BaseEmployeMapMissionDataTool : SingleInstance<BaseEmployeMapMissio
         };
     }
 }
+
+/// <summary>
+/// Row of base_employe_mapmission.
+/// </summary>
+public class BaseEmployeMapMissionDAO
+{
+    public int id { get; set; }
+    public int mission_type { get; set; }
+    public int level { get; set; }
+    public int limit_employe_num { get; set; }
+    public int reward_num { get; set; }
+}

@@ -153,3 +153,24 @@ public class BaseEmployerDataTool : SingleInstance<BaseEmployerDataTool> {
         };
     }
 }
+
+/// <summary>
+/// Row of base_employe.
+/// </summary>
+public class BaseEmployerDAO
+{
+    public int id { get; set; }
+    public string employ_name { get; set; }
+    public int employ_level { get; set; }
+    public int community_id { get; set; }
+    public int employ_rating { get; set; }
+    public string special_type { get; set; }
+    public string icon { get; set; }
+    public string unlock_lv { get; set; }
+    public string slogan { get; set; }
+    public int hire_money { get; set; }
+    public float magnification { get; set; }
+    public int employe_exp { get; set; }
+    public int lvup_money { get; set; }
+    public string prefab_animation_name { get; set; }
+}

@@ -48,3 +48,21 @@ public class BaseEventCategoryDataTool : SingleInstance<BaseEventCategoryDataToo
     }
    
 }
+
+/// <summary>
+/// Row of base_event_category.
+/// </summary>
+public class BaseEventCategoryDAO
+{
+    public int id { get; set; }
+    public int community_id { get; set; }
+    public int day_time { get; set; }
+    public string fix_event_id { get; set; }
+    public string fix_event_time { get; set; }
+    public int fix_random { get; set; }
+    public string emergency_id { get; set; }
+    public int emergency_random { get; set; }
+    public string emergency_event_time { get; set; }
+    public string review_id { get; set; }
+    public string review_event_time { get; set; }
+}

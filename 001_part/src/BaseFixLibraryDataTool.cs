@@ -42,3 +42,17 @@ public class BaseFixLibraryDataTool : SingleInstance<BaseFixLibraryDataTool> {
         };
     }
 }
+
+/// <summary>
+/// Row of base_fix_library.
+/// </summary>
+public class BaseFixLibraryDAO
+{
+    public int id { get; set; }
+    public int fix_time { get; set; }
+    public int build_id { get; set; }
+    public int community_id { get; set; }
+    public string bonus_type { get; set; }
+    public string alert_string { get; set; }
+    public int limit_employe_num { get; set; }
+}

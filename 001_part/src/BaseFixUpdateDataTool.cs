@@ -33,3 +33,12 @@ public class BaseFixUpdateDataTool : SingleInstance<BaseFixUpdateDataTool> {
         };
     }
 }
+
+/// <summary>
+/// Row of base_fix_updateing.
+/// </summary>
+public class BaseFixUpdateDAO
+{
+    public int level_diff { get; set; }
+    public float gain { get; set; }
+}

@@ -102,3 +102,15 @@ public class BaseMapmissionCompanyCubicleDataTool : SingleInstance<BaseMapmissio
         return to;
     }
 }
+
+/// <summary>
+/// Row of base_mapmission_company_cubicle.
+/// </summary>
+public class BaseMapmissionCompanyCubicleDAO
+{
+    public int Id { get; set; }
+    public int PartmentId { get; set; }
+    public string PartmentName { get; set; }
+    public int UnlockLv { get; set; }
+    public int CubicleNum { get; set; }
+}

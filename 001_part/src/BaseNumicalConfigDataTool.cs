@@ -27,3 +27,12 @@ public class BaseNumicalConfigDataTool : SingleInstance<BaseNumicalConfigDataToo
         return to;
     }
 }
+
+/// <summary>
+/// The two columns of base_numical_config that the game reads.
+/// </summary>
+public class BaseNumicalConfigDAO
+{
+    public int base_fix_updating_num { get; set; }
+    public int base_limit_fix_small_num { get; set; }
+}

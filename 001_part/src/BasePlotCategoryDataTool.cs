@@ -48,3 +48,18 @@ public class BasePlotCategoryDataTool : SingleInstance<BasePlotCategoryDataTool>
         return to;
     }
 }
+
+/// <summary>
+/// Row of base_plot_category.
+/// </summary>
+public class BasePlotCategoryDAO
+{
+    public int id { get; set; }
+    public int comm_id { get; set; }
+    public int event_id { get; set; }
+    public string event_name { get; set; }
+    public string event_context { get; set; }
+    public string opening_anim { get; set; }
+    public int is_stop_time { get; set; }
+    public string need_fightready { get; set; }
+}

@@ -33,3 +33,16 @@ public class BaseProductSpecialEvetDataTool : SingleInstance<BaseProductSpecialE
         return data;
     }
 }
+
+/// <summary>
+/// Row of base_product_special_evet; pid holds its type column.
+/// </summary>
+public class BaseProductSpecialEventDAO
+{
+    public int id { get; set; }
+    public int pid { get; set; }
+    public int event_type { get; set; }
+    public int event_time_day { get; set; }
+    public int event_time_hour { get; set; }
+    public int event_time_minute { get; set; }
+}

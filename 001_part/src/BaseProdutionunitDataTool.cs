@@ -193,3 +193,39 @@ public class ProUnit
     public int comm_id { get; set; }
     public int level { get; set; }
 }
+
+/// <summary>
+/// Row of base_produtionunit.
+/// </summary>
+public class BaseProdutionunitDAO
+{
+    public int id { get; set; }
+    public string icon { get; set; }
+    public string productionunit_name { get; set; }
+    public int community_build_num { get; set; }
+    public int community_id { get; set; }
+    public float productivity { get; set; }
+    public int product_type { get; set; }
+    public int special_exp { get; set; }
+    public int level { get; set; }
+    public int isSpecial { get; set; }
+    public string checkpoint { get; set; }
+    public int levelmoney { get; set; }
+    public float levelup_time { get; set; }
+    public string special_lvup_gain_type { get; set; }
+    public int limit_employe_num { get; set; }
+    public string build_prefab_name { get; set; }
+    public string spec_lvup_anim { get; set; }
+    public string spec_complete { get; set; }
+    public string citizen_id { get; set; }
+    public int citizen_favor_up_num { get; set; }
+}
+
+/// <summary>
+/// A base_produtionunit row with its checkpoint parsed.
+/// </summary>
+public class BaseProdutionMoreInfoDAO
+{
+    public BaseProdutionunitDAO baseProDao { get; set; }
+    public List<ProUnit> special_list { get; set; }
+}

@@ -389,3 +389,147 @@ public class BaseReviewPlotDataTool : SingleInstance<BaseReviewPlotDataTool>
         };
     }
 }
+
+/// <summary>
+/// Row of base_review_plot.
+/// </summary>
+public class BaseReviewPlot
+{
+    public int id { get; set; }
+    public int event_id { get; set; }
+    public string function_visible_btn { get; set; }
+    public string btn_limit_time { get; set; }
+    public string role_prefab_id { get; set; }
+    public string role_pos { get; set; }
+    public string anim_script { get; set; }
+    public string view_content_prefab { get; set; }
+    public string conversion { get; set; }
+    public int conversion_type { get; set; }
+    public string selection_btn_num { get; set; }
+    public string btn_parameter { get; set; }
+    public string btn_result { get; set; }
+    public string btn_reward { get; set; }
+    public int keypoint_record { get; set; }
+    public string high_point_1 { get; set; }
+    public string high_point_2 { get; set; }
+    public string high_point_3 { get; set; }
+    public string high_point_4 { get; set; }
+    public string high_point_5 { get; set; }
+    public string high_point_6 { get; set; }
+    public string high_point_window_1 { get; set; }
+    public string high_point_window_2 { get; set; }
+    public string high_point_window_3 { get; set; }
+    public string high_point_window_4 { get; set; }
+    public string high_point_window_5 { get; set; }
+    public string high_point_window_6 { get; set; }
+}
+
+/// <summary>
+/// A base_review_plot row with its packed columns parsed.
+/// </summary>
+public class BaseReviewPlotDAO
+{
+    public BaseReviewPlot baseReviewPlot { get; set; }
+    public FunctionVisibleBtnData functionVisibleBtn { get; set; }
+    public List<RoleData> roleData { get; set; }
+    public ConversionData conversionData { get; set; }
+    public BtnParameterData btnParmeterData { get; set; }
+    public List<BtnRewardData> btnRewardDatas { get; set; }
+    public BtnResult btnResult { get; set; }
+    public EndPointData endPointData { get; set; }
+    public List<HighPointData> highPointArray { get; set; }
+    public List<HighPointaWindowData> highPointWindowArray { get; set; }
+}
+
+/// <summary>
+/// Parsed function_visible_btn.
+/// </summary>
+public class FunctionVisibleBtnData
+{
+    public int Button1 { get; set; }
+    public int Button2 { get; set; }
+}
+
+/// <summary>
+/// One role of a scene.
+/// </summary>
+public class RoleData
+{
+    public string PrefabId { get; set; }
+    public string Position { get; set; }
+    public List<string> AnimationScript { get; set; }
+}
+
+/// <summary>
+/// Parsed conversion; a struct, so a blank column reads as empty fields, not null.
+/// </summary>
+public struct ConversionData
+{
+    public string ConverRole { get; set; }
+    public string Position { get; set; }
+    public string Text { get; set; }
+    public int DestroyCondition { get; set; }
+}
+
+/// <summary>
+/// Parsed btn_result.
+/// </summary>
+public class BtnResult
+{
+    public List<string> resultArray { get; set; }
+}
+
+/// <summary>
+/// Parsed btn_parameter.
+/// </summary>
+public class BtnParameterData
+{
+    public List<string> Parameters { get; set; }
+}
+
+/// <summary>
+/// One "resident:gold:affection" entry of btn_reward.
+/// </summary>
+public class BtnRewardData
+{
+    public string ResidentId { get; set; }
+    public string GoldChange { get; set; }
+    public string ResidentAffectionChange { get; set; }
+}
+
+/// <summary>
+/// Parsed high_point column; a struct, so a blank column reads as empty fields.
+/// </summary>
+public struct HighPointData
+{
+    public int IsHiddenByDefault { get; set; }
+    public string NextStageId { get; set; }
+    public string ContentText { get; set; }
+    public string SecondaryMenu { get; set; }
+}
+
+/// <summary>
+/// Parsed high_point_window column; a struct, so a blank column reads as empty fields.
+/// </summary>
+public struct HighPointaWindowData
+{
+    public string BelongWho { get; set; }
+    public int IsHiddenByDefault { get; set; }
+    public string NextStageId { get; set; }
+    public string ContentText { get; set; }
+    public string SecondaryMenu { get; set; }
+}
+
+/// <summary>
+/// Ending-screen data, held in the high_point columns when conversion_type is 7.
+/// </summary>
+public class EndPointData
+{
+    public string kpEventid { get; set; }
+    public string endRole { get; set; }
+    public string endArtTxt { get; set; }
+    public string endTitle1 { get; set; }
+    public string endTitle2 { get; set; }
+    public string selectedBranch { get; set; }
+    public string noselectBranch { get; set; }
+}

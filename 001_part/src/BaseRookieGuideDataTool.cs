@@ -61,3 +61,17 @@ public class BaseRookieGuideDataTool : SingleInstance<BaseRookieGuideDataTool>
     }
 
 }
+
+/// <summary>
+/// Row of base_rookie_guide.
+/// </summary>
+public class BaseRookieGuideDAO
+{
+    public int id { get; set; }
+    public string conversation { get; set; }
+    public string sceneName { get; set; }
+    public string uiWnd { get; set; }
+    public string roleid { get; set; }
+    public string btnEventType { get; set; }
+    public int objType { get; set; }
+}

@@ -3,6 +3,10 @@ using UnityEngine.UI;
 using DG.Tweening;
 public enum GameTimeState
 {
+    OnNormal,
+    OnDayEnd,
+    GameTimePeause,
+    GameTimeStart,
     MainGameTime,
     MimiGameTime,
     HideGameTime

@@ -613,3 +613,11 @@ public class CitizenTinyGameRole : MonoBehaviour
     private int MissionType;
     #endregion
 }
+
+public enum TinyGameRoleState
+{
+    idle,
+    running,
+    slowdown,
+    doAction,
+}

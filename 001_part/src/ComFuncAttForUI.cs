@@ -705,3 +705,13 @@ public class ComFuncAttForUI
     /// </summary>
     public static int canvasNum = 4;
 }
+
+public enum ViewRuleType
+{
+    None,
+}
+
+public enum ChallengeResultType
+{
+    None,
+}

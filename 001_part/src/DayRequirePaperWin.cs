@@ -1,5 +1,3 @@
-using Assets.Scripts.Data;
-using Model;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

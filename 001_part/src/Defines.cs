@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using MessageCommand;
 /// <summary>
 /// Shared static state. The MessageBoxWndShow overloads only store settings and never open a window
 /// themselves.

@@ -1,4 +1,3 @@
-using TinyGameNetData;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -270,4 +269,13 @@ public class DepartmentChoseEmoployeCell : MonoBehaviour
         mainui.RefreshPartment();
         mainui.MainUIBGMPlay();
     }
+}
+
+public enum BtnState
+{
+    ADActive,
+    EmployeActive,
+    JobOpenActive,
+    JobOpenNotActive,
+    LockActive,
 }

@@ -1,4 +1,3 @@
-using BaseData.Data;
 using System.Collections;
 using System.Collections.Generic;
 using TMPro;

@@ -1,5 +1,4 @@
 using DG.Tweening;
-using protocol.commonModel;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;

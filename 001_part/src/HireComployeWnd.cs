@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
-using Foundation;
-using MessageCommand;
-using Excel;
-using AnalyticsManager;
 public class HireComployeWnd : BaseUI
 {
     //員工卡面上的物件

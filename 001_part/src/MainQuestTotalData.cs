@@ -581,3 +581,52 @@ public class QuestQueryResult
     public int condition_2 { get; set; }
     public int res_count { get; set; }
 }
+
+/// <summary>
+/// Row of main_quest_total.
+/// </summary>
+public class MainQuestTotalDAO
+{
+    public int id { get; set; }
+    public string name { get; set; }
+    public int mq_type { get; set; }
+    public int condition_1 { get; set; }
+    public int condition_2 { get; set; }
+    public string reward { get; set; }
+    public int process { get; set; }
+    public int is_complete { get; set; }
+    public int is_claimed { get; set; }
+}
+
+public static class MC
+{
+    /// <summary>
+    /// The quest types (main_quest_total.mq_type), passed to IncrementCompleteNum.
+    /// </summary>
+    public static class QuestMessage
+    {
+        public const int UPGRADE_PRODUCTION_LEVEL = 1;
+        public const int COMPLETE_SWITCH_PRODUCTION_UNIT = 2;
+        public const int COUNT_IN_AMOUNT_EMPLOYEES = 3;
+        public const int COMPLETE_UPGRADE_EMPLOYEE = 4;
+        public const int COMPLETE_UPGRADE_EMERGENCY_EVENTS = 5;
+        public const int COLLECT_REVIEW_EVENT_STAMP = 6;
+        public const int COMPLETE_UPGRADE_REVIEWS_EVENT = 7;
+        public const int CITIZENS_WITH_HIGH_FAVORABILITY = 8;
+        public const int ATTENTION_RATE = 9;
+        public const int HANDLE_DAILY_EMERGENCY = 10;
+        public const int COMMUNITY_QUALITY = 11;
+        public const int NUMBER_OF_SATISFIED_RESIDENTS = 12;
+        public const int QUEST_DECISIONS_EMPLOYEES = 13;
+    }
+}
+
+public enum QuestGoalType
+{
+    CompleteNumByType = MC.QuestMessage.COMPLETE_UPGRADE_EMPLOYEE,
+}
+
+public enum QuestEnum
+{
+    UpgradeEmploy = 1,
+}

@@ -6,9 +6,8 @@ using UnityEngine.UI;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using DG.Tweening;
-using ByteDance.Union.LGSDKCore;
+using static ByteDance.Union.LGSDKCore;
 using TMPro;
-using LGSDK_Runtime_Playable;
 
 /// <summary>
 /// 主页面  MainUIWnd2
@@ -1233,12 +1232,12 @@ public class MainUIWnd : BaseUI
                 }
                 else
                 {
-                    UserMapMissionPartmentDAO temp1 = new UserMapMissionPartmentDAO();
-                    temp1.PartmentId = tempCurrentCompanyLv[i].PartmentId;
-                    temp1.UnlockNum = tempCurrentCompanyLv[i].CubicleNum;
-                    temp1.LimitNum = tempCurrentCompanyLv[i].CubicleNum;
+                    UserMapMissionPartmentDAO newPartment = new UserMapMissionPartmentDAO();
+                    newPartment.PartmentId = tempCurrentCompanyLv[i].PartmentId;
+                    newPartment.UnlockNum = tempCurrentCompanyLv[i].CubicleNum;
+                    newPartment.LimitNum = tempCurrentCompanyLv[i].CubicleNum;
 
-                    SingleInstance<UserMapMissionPartmentDataTool>.Instance.Insert(temp1);
+                    SingleInstance<UserMapMissionPartmentDataTool>.Instance.Insert(newPartment);
 
                     RefreshPartment();
                     OpenDepartment.transform.Find("reddot").gameObject.SetActive(true);
@@ -2748,4 +2747,20 @@ public class MainUIWnd : BaseUI
         go.localScale = Vector3.one;
         go.localEulerAngles = Vector3.zero;
     }
+}
+
+public enum MainUIOpenState
+{
+    JuMinOpen,
+    SheshiOpen,
+    YuangongOpen,
+    MapMissionOpen,
+}
+
+/// <summary>
+/// Why a building may not be upgraded; MainUIWnd words each type (1 to 4).
+/// </summary>
+public class SpecialEventFailResult
+{
+    public int type { get; set; }
 }

@@ -60,3 +60,14 @@ public class MessageBox : MonoBehaviour
         Destroy(gameObject);
     }
 }
+
+public enum MessageButtonType
+{
+    OK,
+    OKANDCALCEL,
+}
+
+/// <summary>
+/// A button's callback; MessageBox calls it with no argument.
+/// </summary>
+public delegate void MessageClick(object value = null);

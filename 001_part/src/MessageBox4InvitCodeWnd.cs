@@ -44,7 +44,7 @@ public class MessageBox4InvitCodeWnd : BaseUI
             return;
         }
 
-        ReqGetFaxingjihuoma(ServiceEnum.GetFaxingjihuoma, 1, requestpara, (MessageResponse resp) =>
+        ReqGetFaxingjihuoma(ServiceEnum.FaxingActivityCodeHandler, 1, requestpara, (MessageResponse resp) =>
          {
              byte[] tmpData = resp.messageBody;
              using (MemoryStream msresp = new MemoryStream(tmpData, 0, tmpData.Length))

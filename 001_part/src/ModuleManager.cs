@@ -86,3 +86,13 @@ public class ModuleManager : Singleton_UI<ModuleManager>
 	}
 	
 }
+
+/// <summary>
+/// A module that ModuleManager holds; Release frees what the module holds when it is unregistered.
+/// </summary>
+public class BaseModule
+{
+	public virtual void Release()
+	{
+	}
+}

@@ -1,11 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Veldaza;
 using DG.Tweening;
 using UnityEngine.Events;
 using TMPro;
-using Effect;
 using System;
 using UnityEngine.SceneManagement;
 

@@ -3,8 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using DG.Tweening;
 using TMPro;
-using Ado;
-using ByteDance.Union.LGSDKCore;
+using static ByteDance.Union.LGSDKCore;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.UI;
@@ -1965,4 +1964,13 @@ public class ReviewUIWnd : BaseUI
             SP_Conv_GO.transform.GetComponentInChildren<Text>().text = baseReviewDao.conversionData.Text;
         }
     }
+}
+
+/// <summary>
+/// One "text:gold" entry of an ending branch; gold starts with + or -.
+/// </summary>
+public class EndPointRewardData
+{
+    public string rewardDes { get; set; }
+    public string gold { get; set; }
 }

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using ProtobufProto;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -1245,4 +1244,12 @@ public class RookieGuideUIWnd : BaseUI
         Debug.Log(string.Format($"引导。步骤:{baseRookieGuideDao.id}"));
         
     }
+}
+
+/// <summary>
+/// Building ids that the guide opens the facility panel on.
+/// </summary>
+public static class EnumSheShiType
+{
+    public const int ProductionUnit = 1;
 }

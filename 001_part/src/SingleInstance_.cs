@@ -1,6 +1,6 @@
 using System;
 
-public class SingleInstance_<T> {
+public class SingleInstance<T> {
     /// <summary>
     /// Created once per T when this generic type is initialized. T needs a public parameterless
     /// constructor.

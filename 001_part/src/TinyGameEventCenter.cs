@@ -235,3 +235,24 @@ public class TinyGameEventCenter : MonoBehaviour
         
     }
 }
+
+/// <summary>
+/// The map mission types; the values are user_mapmission_record.map_mission_type and the
+/// department ids, 1 to 5 as CitizenTinyGameRole numbers them.
+/// </summary>
+public enum TinyGameEventType
+{
+    cleaning = 1,
+    quarrel = 2,
+    fixing = 3,
+    horticulture = 4,
+    guard = 5,
+}
+
+public enum TinyGamePointState
+{
+    empty,
+    havemission,
+    onbusy,
+    destroy,
+}

@@ -187,3 +187,33 @@ public static class UIPathDefines
 		return type;
 	}
 }
+
+/// <summary>
+/// Every window that UIManager opens; UIPathDefines maps each to its prefab and script.
+/// </summary>
+public enum EnumUIType
+{
+	MessageBoxWnd,
+	MessageBox4RepairWnd,
+	MessageBox4InvitCodeWnd,
+	MessageBox4zhongjianglvWnd,
+	MainUIWnd,
+	TestTimePeause,
+	HireComployeWnd,
+	EventDispatchWnd,
+	EmployFireandLvupWnd,
+	ReviewUIWnd,
+	ReviewReadyUIWnd,
+	ReviewSecondUIWnd,
+	CitizenDetailUIWnd,
+	LevelUpWin,
+	QuestWin,
+	RookieGuideUIWnd,
+	EmergencyUIWnd,
+	DayEndWin,
+	DayEndingNoteWin,
+	DayRequirePaperWin,
+	Department_EmployeePickWin,
+	LoginUIWnd,
+	RookieDepartmentGuideUIWnd,
+}

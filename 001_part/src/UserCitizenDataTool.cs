@@ -138,3 +138,18 @@ public class UserCitizenDataTool : SingleInstance<UserCitizenDataTool>
     }
 
 }
+
+/// <summary>
+/// Row of user_citizen.
+/// </summary>
+public class UserCitizenDAO
+{
+    public int id { get; set; }
+    public int cid { get; set; }
+    public int current_favorability { get; set; }
+    public int bonus_1_state { get; set; }
+    public int bonus_2_state { get; set; }
+    public int bonus_3_state { get; set; }
+    public int current_companyex_1 { get; set; }
+    public int current_companyex_2 { get; set; }
+}

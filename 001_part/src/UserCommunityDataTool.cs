@@ -93,3 +93,14 @@ public class UserCommunityDataTool : SingleInstance<UserCommunityDataTool>
     }
 
 }
+
+/// <summary>
+/// Row of user_commumity.
+/// </summary>
+public class UserCommunityDAO
+{
+    public int id { get; set; }
+    public int cid { get; set; }
+    public int employe_num { get; set; }
+    public int resident_num { get; set; }
+}

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Data;
 using Mono.Data.Sqlite;
+using GameData;
 
 /// <summary>
 /// Player data lives only in the row with id 1.
@@ -80,4 +81,25 @@ public class UserDataTool : SingleInstance<UserDataTool> {
         }
         return user;
     }
+}
+
+namespace GameData
+{
+/// <summary>
+/// Row of the User table. In a namespace of its own: the protocol's lorlania.User shares the assembly.
+/// </summary>
+public class User
+{
+    public int id { get; set; }
+    public double user_seconds { get; set; }
+    public int user_gold { get; set; }
+    public string user_name { get; set; }
+    public int user_exp { get; set; }
+    public int user_level { get; set; }
+    public int user_community_num { get; set; }
+    public int unlock_new_community_num { get; set; }
+    public int chapter_one_days { get; set; }
+    public int chapter_two_days { get; set; }
+    public int chapter_three_days { get; set; }
+}
 }

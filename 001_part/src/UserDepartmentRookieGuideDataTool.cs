@@ -225,3 +225,13 @@ public class UserDepartmentRookieGuideDataTool : SingleInstance<UserDepartmentRo
     }
 
 }
+
+/// <summary>
+/// Row of user_department_rookie_guide.
+/// </summary>
+public class UserDepartmentRookieGuideDAO
+{
+    public int id { get; set; }
+    public int process { get; set; }
+    public int complete { get; set; }
+}

@@ -129,3 +129,13 @@ public class UserEmployeHireUiDataTool : SingleInstance<UserEmployeHireUiDataToo
         };
     }
 }
+
+/// <summary>
+/// Row of user_employe_hireui.
+/// </summary>
+public class UserEmployeHireUiDAO
+{
+    public int id { get; set; }
+    public int eid { get; set; }
+    public int is_hired { get; set; }
+}

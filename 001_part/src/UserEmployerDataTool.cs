@@ -281,3 +281,23 @@ public class UserEmployerDataTool : SingleInstance<UserEmployerDataTool>
         return tmpList;
     }
 }
+
+/// <summary>
+/// Row of user_employe; types is special_type split on ';'.
+/// </summary>
+public class UserEmployerDAO
+{
+    public int id { get; set; }
+    public int employ_level { get; set; }
+    public string employ_name { get; set; }
+    public int community_id { get; set; }
+    public int employ_rating { get; set; }
+    public int hire_state { get; set; }
+    public int dispatch_num { get; set; }
+    public string special_type { get; set; }
+    public string icon { get; set; }
+    public string slogan { get; set; }
+    public string[] types { get; set; }
+    public int lvup_money { get; set; }
+    public int lvup_exp { get; set; }
+}

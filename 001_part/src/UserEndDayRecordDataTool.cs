@@ -76,3 +76,15 @@ public class UserEndDayRecordDataTool : SingleInstance<UserEndDayRecordDataTool>
         };
     }
 }
+
+/// <summary>
+/// Row of user_endday_record.
+/// </summary>
+public class UserEndDayRecordDAO
+{
+    public int id { get; set; }
+    public int game_day { get; set; }
+    public int shenhe_count { get; set; }
+    public int weixiu_count { get; set; }
+    public int tufa_count { get; set; }
+}

@@ -187,3 +187,17 @@ public class UserFixRecordsDataTool : SingleInstance<UserFixRecordsDataTool>
         };
     }
 }
+
+/// <summary>
+/// Row of user_fix_records.
+/// </summary>
+public class UserFixRecordsDAO
+{
+    public int Id { get; set; }
+    public int GameDay { get; set; }
+    public int FixTime { get; set; }
+    public int MorningMoney { get; set; }
+    public int DayEndMoney { get; set; }
+    public int emgercy_time { get; set; }
+    public int review_time { get; set; }
+}

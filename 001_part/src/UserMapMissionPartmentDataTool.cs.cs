@@ -119,3 +119,14 @@ public class UserMapMissionPartmentDataTool : SingleInstance<UserMapMissionPartm
         };
     }
 }
+
+/// <summary>
+/// Row of user_mapmission_partment.
+/// </summary>
+public class UserMapMissionPartmentDAO
+{
+    public int Id { get; set; }
+    public int PartmentId { get; set; }
+    public int UnlockNum { get; set; }
+    public int LimitNum { get; set; }
+}

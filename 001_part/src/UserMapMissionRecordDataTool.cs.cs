@@ -150,3 +150,16 @@ public class UserMapMissionRecordDataTool : SingleInstance<UserMapMissionRecordD
         return value == null ? null : value.Replace("'", "''");
     }
 }
+
+/// <summary>
+/// Row of user_mapmission_record.
+/// </summary>
+public class UserMapMissionRecordDAO
+{
+    public int id { get; set; }
+    public int mapMissionType { get; set; }
+    public string prefabAnimName { get; set; }
+    public string user_employe_name { get; set; }
+    public int lanwei { get; set; }
+    public int user_employe_id { get; set; }
+}

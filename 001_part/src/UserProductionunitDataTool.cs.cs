@@ -295,3 +295,53 @@ public class UserProductionunitDataTool : SingleInstance<UserProductionunitDataT
 
     #endregion
 }
+
+/// <summary>
+/// Row of user_produtionunit; build_state, fix_event_id, fix_time and triger_time are held in the two
+/// event objects.
+/// </summary>
+public class UserProdutionunitDAO
+{
+    public int id { get; set; }
+    public string p_name { get; set; }
+    public int commmunity_build_num { get; set; }
+    public int community_num { get; set; }
+    public int level { get; set; }
+    public int isbuilding { get; set; }
+    public float building_countdown { get; set; }
+    public int quit_income { get; set; }
+    public BuildingSpecialEventDAO buildingSpecialEventDAO { get; set; }
+    public BuildingSingleFixEventDAO singleFixEventDAO { get; set; }
+}
+
+/// <summary>
+/// A building's state and fix event.
+/// </summary>
+public class BuildingSpecialEventDAO
+{
+    public int eventId { get; set; }
+    public BuildingState buildingState { get; set; }
+    public float EndingTime { get; set; }
+}
+
+/// <summary>
+/// A building's countdown times.
+/// </summary>
+public class BuildingSingleFixEventDAO
+{
+    public float triger_time { get; set; }
+    public float fix_time { get; set; }
+}
+
+/// <summary>
+/// Stored as build_state. OnNormal is the same state as BuildingRunning (0): a building that is
+/// neither upgrading, broken nor under repair.
+/// </summary>
+public enum BuildingState
+{
+    BuildingRunning = 0,
+    BuildingSpecialUpdating = 1,
+    BuildingBreak = 2,
+    BuildingFixing = 3,
+    OnNormal = BuildingRunning,
+}

@@ -223,3 +223,21 @@ public class UserReviewEventDataTool : SingleInstance<UserReviewEventDataTool> {
         return value == null ? null : value.Replace("'", "''");
     }
 }
+
+/// <summary>
+/// Row of user_reviewevent.
+/// </summary>
+public class UserReviewEventDAO
+{
+    public int id { get; set; }
+    public int review_event_id { get; set; }
+    public float review_event_time { get; set; }
+    public string event_name { get; set; }
+    public string event_context { get; set; }
+    public int review_or_emergency { get; set; }
+    public int comm_id { get; set; }
+    public int is_stop_time { get; set; }
+    public int is_complete { get; set; }
+    public string need_fightready { get; set; }
+    public int active_day { get; set; }
+}

@@ -148,3 +148,13 @@ public class UserRookieGuideDataTool : SingleInstance<UserRookieGuideDataTool> {
         };
     }
 }
+
+/// <summary>
+/// Row of user_rookie_guide.
+/// </summary>
+public class UserRookieGuideDAO
+{
+    public int id { get; set; }
+    public int process { get; set; }
+    public int complete { get; set; }
+}

@@ -1,5 +1,4 @@
 using HedgehogTeam.EasyTouch;
-using Knight.Core;
 using System.Collections.Generic;
 
 using UnityEngine;

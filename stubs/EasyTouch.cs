@@ -1,0 +1,5 @@
+// Stand-in for EasyTouch (HedgehogTeam.EasyTouch): the code only imports the namespace.
+namespace HedgehogTeam.EasyTouch
+{
+    internal static class Imported { }
+}
