@@ -24,10 +24,10 @@ public class ProtocolTests
     public void EachKindOfMemberRoundTrips()
     {
         // int, ServiceEnum (sent as its number: 120), string, bytes
-        var msg = new Message { uid = 7, serviceName = ServiceEnum.FaxingActivityCodeHandler, messageType = "x", messageBody = new byte[] { 1, 2 } };
+        var msg = new lorlania.Message { uid = 7, serviceName = ServiceEnum.FaxingActivityCodeHandler, messageType = "x", messageBody = new byte[] { 1, 2 } };
         var bytes = Bytes(msg);
         Assert.Equal(new byte[] { 0x08, 7, 0x10, 120, 0x1A, 1, (byte)'x', 0x22, 2, 1, 2 }, bytes);
-        var back = Parse<Message>(bytes);
+        var back = Parse<lorlania.Message>(bytes);
         Assert.Equal((7, ServiceEnum.FaxingActivityCodeHandler, "x"), (back.uid, back.serviceName, back.messageType));
         Assert.Equal(msg.messageBody, back.messageBody);
 
@@ -67,7 +67,7 @@ public class ProtocolTests
     [Fact]
     public void EveryTypeInTheTableReachesItsOwnWriteAndRead()
     {
-        var types = typeof(Message).Assembly.GetTypes()
+        var types = typeof(lorlania.Message).Assembly.GetTypes()
             .Where(t => t.Namespace == "lorlania" && t.IsClass && t.IsDefined(typeof(ProtoContractAttribute), false)).ToList();
         Assert.Equal(367, types.Count);   // 368 keys, less the enum ServiceEnum
         foreach (var type in types)
