@@ -28,9 +28,13 @@ public abstract class GameTest : IDisposable
         try { Directory.Delete(Save, true); } catch (IOException) { }
     }
 
-    /// <summary>The start: the scene, then a second of frames (the database copy and the login window).</summary>
+    /// <summary>The start, once: the scene, then a second of frames (the database copy and the login window).</summary>
     protected void Start()
     {
+        if (GameObject.Find("UIController") != null)
+        {
+            return;
+        }
         GameScene.Build();
         StandIn.RunFor(1f);
     }
