@@ -9,6 +9,7 @@ using UnityEngine.UI;
 /// command a line from standard input:
 ///   click NAME        a tap on the active object NAME (a name or a path a/b/c)
 ///   type NAME TEXT    sets the text of the InputField NAME
+///   hold NAME SECONDS presses NAME for that many seconds of frames (real time), then releases it
 ///   wait SECONDS      runs frames for that much game time
 ///   show              prints the active UI: each window with its controls' texts
 ///   quit              (or the end of input) quits the game
@@ -48,6 +49,13 @@ public static class Program
             {
                 StandIn.RunFor(float.Parse(words[1]));
             }
+            else if (words[0] == "hold" && words.Length > 2 && StandIn.FindAny(words[1]) != null)
+            {
+                GameObject target = StandIn.FindAny(words[1]);
+                StandIn.PointerDown(target, Vector2.zero);
+                StandIn.RunFrames((int)Math.Round(float.Parse(words[2]) / StandIn.FrameStep));
+                StandIn.PointerUp(target, Vector2.zero);
+            }
             else if ((words[0] == "click" || words[0] == "type") && words.Length > 1)
             {
                 GameObject target = StandIn.FindAny(words[1]);
@@ -68,7 +76,7 @@ public static class Program
             }
             else
             {
-                Console.WriteLine("commands: click NAME | type NAME TEXT | wait SECONDS | show | quit");
+                Console.WriteLine("commands: click NAME | type NAME TEXT | hold NAME SECONDS | wait SECONDS | show | quit");
             }
         }
         StandIn.Quit();
