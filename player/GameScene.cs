@@ -45,13 +45,14 @@ public static class GameScene
         }
 
         // The main window prefab's scripts that no code adds: a cell for each resident of
-        // village 1, and the hold-to-speed-up button on jiasubtn.
+        // village 1, and the hold-to-speed-up button on jiasubtn (asked for, the placeholder
+        // makes each once).
         Transform mainUI = Resources.Load<GameObject>("UIPrefab/MainUIWnd").transform;
         for (int i = 1; i <= 6; i++)
         {
-            mainUI.Find("juminpanel/CitizenContentPanel/community_1/citizen_" + i).gameObject.AddComponent<PointCitizenCell>();
+            mainUI.Find("juminpanel/CitizenContentPanel/community_1/citizen_" + i).gameObject.GetComponent<PointCitizenCell>();
         }
-        mainUI.Find("jiasubtn").gameObject.AddComponent<TimeSpeedUpButton>();
+        mainUI.Find("jiasubtn").gameObject.GetComponent<TimeSpeedUpButton>();
 
         GameObject controller = new GameObject("UIController");
         controller.AddComponent<LightGameRewardAd>();
