@@ -49,14 +49,7 @@ public static class Program
             {
                 StandIn.RunFor(float.Parse(words[1]));
             }
-            else if (words[0] == "hold" && words.Length > 2 && StandIn.FindAny(words[1]) != null)
-            {
-                GameObject target = StandIn.FindAny(words[1]);
-                StandIn.PointerDown(target, Vector2.zero);
-                StandIn.RunFrames((int)Math.Round(float.Parse(words[2]) / StandIn.FrameStep));
-                StandIn.PointerUp(target, Vector2.zero);
-            }
-            else if ((words[0] == "click" || words[0] == "type") && words.Length > 1)
+            else if ((words[0] == "click" || words[0] == "type" || words[0] == "hold") && words.Length > 1)
             {
                 GameObject target = StandIn.FindAny(words[1]);
                 if (target == null)
@@ -67,6 +60,12 @@ public static class Program
                 if (words[0] == "click")
                 {
                     StandIn.Click(target);
+                }
+                else if (words[0] == "hold")
+                {
+                    StandIn.PointerDown(target, Vector2.zero);
+                    StandIn.RunFrames((int)Math.Round(float.Parse(words.Length > 2 ? words[2] : "1") / StandIn.FrameStep));
+                    StandIn.PointerUp(target, Vector2.zero);
                 }
                 else
                 {

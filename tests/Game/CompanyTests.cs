@@ -107,7 +107,7 @@ public class CompanyTests : GameTest
         // 4 repair (5), 6 level up an employee (4), 7 emergency (7).
         (int id, string shown)[] quests =
         {
-            (1, "sheshipanel"), (2, "yuangongpanel"), (6, "yuangongpanel"),
+            (2, "yuangongpanel"), (1, "sheshipanel"), (6, "yuangongpanel"),
             (4, "MainQuest_Guide_xiuli(Clone)"), (3, "MainQuest_Guide_shenhe(Clone)"), (7, "MainQuest_Guide_tufa(Clone)"),
         };
         foreach (var (id, shown) in quests)
