@@ -1,0 +1,94 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using Xunit;
+
+/// <summary>The story and the day: the rookie guides, the clock's events, reviews, emergencies, the day's end.</summary>
+public class StoryTests : GameTest
+{
+    // A day runs 6:00 to 18:00 over basic_time real minutes (10 in the seed): 50 s a game hour.
+    const float GameHour = 50f;
+
+    static void Wait(float seconds) => StandIn.RunFor(seconds);
+
+    static int Gold() => TimeManageController.Instance.CurrentUserData.user_gold;
+
+    [Fact]
+    public void NewGameWalksTheRookieGuideThroughItsReviewToTheMainWindow()
+    {
+        Start();
+        Click("LoginBtn");
+        for (int step = 1; step <= 4; step++)
+        {
+            Wait(1f);
+            Click("next_btn");
+        }
+        Wait(1f);
+        Click("select_btn_1");
+        for (int step = 6; step <= 8; step++)
+        {
+            Wait(1f);
+            Click("next_btn");
+        }
+        Assert.Equal(Sql("select conversation from base_rookie_guide where id = 9"), Text("Conver_Label"));
+
+        Click("Button_MainStory");
+        Assert.Null(Find("RookieGuideUIWnd(Clone)"));
+        Click("continue_btn");
+        Click("continue_btn");
+        Click("select_btn_1");
+        Click("continue_btn");
+        Click("EndAllBtn");
+        Assert.Equal("300", Text("ResultTxt"));
+        Click("Closebtn");
+
+        Assert.NotNull(Find("MainUIWnd(Clone)"));
+        Assert.Equal(Sql("select conversation from base_rookie_guide where id = 10"), Text("Conver_Label"));
+        for (int step = 10; step <= 27; step++)
+        {
+            Wait(1f);
+            Click("next_btn");
+        }
+        Assert.Null(Find("RookieGuideUIWnd(Clone)"));
+        Assert.Equal(28, SqlInt("select process from user_rookie_guide where id = 1"));
+        Assert.Equal(GameTimeState.OnNormal, TimeManageController.Instance.curTimeState);
+    }
+
+    [Fact]
+    public void TheClockBringsTheDaysReviewWhichIsPlayedToItsSettlement()
+    {
+        Login();
+        Wait(2 * GameHour);
+        Assert.Equal("1", Text("Text_CountTips"));
+        Assert.Equal(1, SqlInt("select count(*) from user_reviewevent where review_event_id = 100 and is_complete = 0"));
+        int gold = Gold();
+
+        Click("Button_MainStory");
+        Assert.Equal(GameTimeState.GameTimePeause, TimeManageController.Instance.curTimeState);
+        Assert.Equal(Sql("select event_context from base_plot_category where event_id = 100"), Text("ReviewContent"));
+        Click("StartReviewBtn");
+        Click("continue_btn");
+
+        // The work manual shows the event's text.
+        Click("review_info_btn");
+        Assert.Equal(Sql("select event_context from base_plot_category where event_id = 100"), Text("Text_Detail"));
+        Click("closeBtn");
+        Assert.Null(Find("DayRequirePaperWin(Clone)"));
+
+        Click("continue_btn");
+        Click("select_btn_2");
+        Click("continue_btn");
+        Click("EndAllBtn");
+        Assert.Equal("300", Text("ResultTxt"));
+        Assert.Equal("没找到关键线索", Text("EndResultTitle2"));
+        Assert.Equal(gold + 300, Gold());
+        Click("OKbtn");
+        Assert.Equal("600", Text("ResultTxt"));
+        Assert.Equal(gold + 600, Gold());
+        Click("Closebtn");
+
+        Assert.Null(Find("ReviewUIWnd(Clone)"));
+        Assert.Equal(1, SqlInt("select is_complete from user_reviewevent where review_event_id = 100"));
+        Assert.Equal(1, SqlInt("select review_time from user_fix_records where game_day = 1"));
+        Assert.Equal(GameTimeState.OnNormal, TimeManageController.Instance.curTimeState);
+    }
+}
