@@ -209,7 +209,7 @@ INSERT INTO base_plot_category VALUES
 (1, 1, 100, '墙上的红油漆', '王大爷家的墙被人涂了红油漆，查清是谁干的。', '', 0, 'ReviewReady_VillageParty_UIWnd'),
 (2, 1, 200, '花盆风波', '赵小虎和邻居为一个花盆吵起来了，快去调解。', 'Role_ZhaoXiaohu:point_1', 0, '');
 -- Story scenes, one row per event_id. conversion "speaker(P/N/SP):bubble prefab:disappear step:text";
--- high_point_N "hidden:next event:text:menu"; conversion_type 1 talk, 2 choice (btn_result "left:right"), 7 ending,
+-- high_point_N "hidden (1 shown, 2 found by the magnifier):next event:text:menu"; conversion_type 1 talk, 2 choice (btn_result "left:right"), 7 ending,
 -- whose high points are key events, end role, art prefab, titles and "text:+gold" branches
 CREATE TABLE base_review_plot (id INTEGER PRIMARY KEY, event_id INTEGER, function_visible_btn TEXT DEFAULT '', btn_limit_time TEXT DEFAULT '', role_prefab_id TEXT DEFAULT '', role_pos TEXT DEFAULT '', anim_script TEXT DEFAULT '', view_content_prefab TEXT DEFAULT '', conversion TEXT DEFAULT '', conversion_type INTEGER, selection_btn_num TEXT DEFAULT '', btn_parameter TEXT DEFAULT '', btn_result TEXT DEFAULT '', btn_reward TEXT DEFAULT '', keypoint_record TEXT DEFAULT '',
  high_point_1 TEXT DEFAULT '', high_point_2 TEXT DEFAULT '', high_point_3 TEXT DEFAULT '', high_point_4 TEXT DEFAULT '', high_point_5 TEXT DEFAULT '', high_point_6 TEXT DEFAULT '',
@@ -217,7 +217,7 @@ CREATE TABLE base_review_plot (id INTEGER PRIMARY KEY, event_id INTEGER, functio
 INSERT INTO base_review_plot (id, event_id, function_visible_btn, role_prefab_id, role_pos, anim_script, conversion, conversion_type, btn_result) VALUES
 (1, 100, '1:0', 'Role_WangDaye', 'pos_M', '0,born', 'N:conv_npc:0:老板，我家墙上被人涂了红油漆！', 1, '101');
 INSERT INTO base_review_plot (id, event_id, function_visible_btn, role_prefab_id, role_pos, anim_script, conversion, conversion_type, btn_result, high_point_1) VALUES
-(2, 101, '1:1', 'Role_WangDaye', 'pos_M', '0,born', 'P:conv_player:0:别急，我用放大镜看看现场。', 1, '102', '1:103:墙上的油漆还没干:');
+(2, 101, '1:1', 'Role_WangDaye', 'pos_M', '0,born', 'P:conv_player:0:别急，我用放大镜看看现场。', 1, '102', '2:103:墙上的油漆还没干:');
 INSERT INTO base_review_plot (id, event_id, conversion, conversion_type, selection_btn_num, btn_parameter, btn_result, keypoint_record) VALUES
 (3, 102, 'N:conv_npc:0:老板，你说该怎么处理？', 2, '2', '让他赔钱:批评教育', '104:105', ''),
 (4, 103, 'SP:conv_sp:0:线索：隔壁小孩手上也有红油漆。', 1, '', '', '102', '1'),

@@ -157,6 +157,12 @@ namespace UnityEngine
             foreach (var h in go.components.OfType<IPointerUpHandler>().ToList()) Run(() => h.OnPointerUp(Pointer(screenPos)));
         }
 
+        // A drag over a UI control to a screen point: its drag handlers.
+        public static void Drag(GameObject go, Vector2 screenPos)
+        {
+            foreach (var h in go.components.OfType<IDragHandler>().ToList()) Run(() => h.OnDrag(Pointer(screenPos)));
+        }
+
         public static void Tap(GameObject panel, Vector2 screenPos)
         {
             PointerDown(panel, screenPos);

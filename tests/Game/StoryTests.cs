@@ -91,4 +91,48 @@ public class StoryTests : GameTest
         Assert.Equal(1, SqlInt("select review_time from user_fix_records where game_day = 1"));
         Assert.Equal(GameTimeState.OnNormal, TimeManageController.Instance.curTimeState);
     }
+
+    /// <summary>The role prefab's highlight point, as the prefab holds it: a clickable polygon under it.</summary>
+    static GameObject PlaceHighPoint(string rolePrefab, Vector3 at)
+    {
+        GameObject role = Resources.Load<GameObject>("ReviewModel/" + rolePrefab);
+        var point = new GameObject("high_point_1");
+        point.transform.SetParent(role.transform, false);
+        point.transform.localPosition = at;
+        StandIn.MarkPlaceholder(point);
+        var button = new GameObject("hlp_btn");
+        button.transform.SetParent(point.transform, false);
+        button.AddComponent<PolygonCollider2DRaycaster>();
+        button.AddComponent<HighLightBtnController>().hiddingOBJ = new System.Collections.Generic.List<GameObject>();
+        point.AddComponent<HighLightPointModel>();
+        return point;
+    }
+
+    [Fact]
+    public void AClueHiddenInTheSceneIsFoundWithTheMagnifierAndTakesTheRightEnding()
+    {
+        PlaceHighPoint("Role_WangDaye", new Vector3(3, 2, 0));
+        Login();
+        Wait(2 * GameHour);
+        Click("Button_MainStory");
+        Click("StartReviewBtn");
+        Click("continue_btn");
+        GameObject clue = Find("hlp_btn");
+
+        Click("hlp_btn");
+        Assert.Null(Find("conv_sp(Clone)"));
+
+        Click("clue_search_btn");
+        StandIn.Drag(Find("MagnifyingGlass"), clue.transform.position);
+        Wait(0.5f);
+        Click("hlp_btn");
+        Assert.Equal("线索：隔壁小孩手上也有红油漆。", Text("conv_sp(Clone)"));
+
+        Click("continue_btn");
+        Click("select_btn_1");
+        Click("continue_btn");
+        Click("EndAllBtn");
+        Assert.Equal("找到了关键线索", Text("EndResultTitle2"));
+        Assert.Equal("400", Text("ResultTxt"));
+    }
 }
