@@ -234,6 +234,9 @@ INSERT INTO base_review_plot (id, event_id, conversion, conversion_type, selecti
 (12, 204, 'N:conv_npc:0:赔就赔，下次小心点。', 1, '', '', '205', '');
 INSERT INTO base_review_plot (id, event_id, conversion, conversion_type, btn_reward, high_point_1, high_point_2, high_point_4) VALUES
 (13, 205, 'P:conv_player:0:纠纷解决了。', 7, '99999:0:+20', 'def', '4', '纠纷解决了');
+-- The scene after the first day's summary (enterType 5: its end button only closes it)
+INSERT INTO base_review_plot (id, event_id, conversion, conversion_type) VALUES
+(14, 1600, 'SP:conv_sp:0:第一天结束了，明天也要加油！', 7);
 
 -- The day's events as they happen, and the day's counts
 CREATE TABLE user_reviewevent (id INTEGER PRIMARY KEY, review_or_emergency INTEGER, review_event_id INTEGER, review_event_time REAL, event_name TEXT, event_context TEXT, is_stop_time INTEGER, comm_id INTEGER, is_complete INTEGER, need_fightready TEXT, active_day INTEGER);

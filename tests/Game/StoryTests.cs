@@ -135,4 +135,44 @@ public class StoryTests : GameTest
         Assert.Equal("找到了关键线索", Text("EndResultTitle2"));
         Assert.Equal("400", Text("ResultTxt"));
     }
+
+    [Fact]
+    public void AtSixTheDayEndsOnItsOpenReviewThenItsSummaryAndTheNextDayBegins()
+    {
+        Login();
+        Wait(12 * GameHour + 1);
+        TimeManageController clock = TimeManageController.Instance;
+        Assert.Equal(GameTimeState.OnDayEnd, clock.curTimeState);
+        Assert.Equal(2, clock.GetCurrentGtDay());
+        Assert.Equal("2", Text("gday_text"));
+        Assert.NotNull(Find("DayEndingNoteWin(Clone)"));
+        Assert.Null(Find("DayEndWin(Clone)"));
+
+        Click("OpenReviewBtn");
+        Click("StartReviewBtn");
+        Click("continue_btn");
+        Click("continue_btn");
+        Click("select_btn_1");
+        Click("continue_btn");
+        Click("EndAllBtn");
+        Click("Closebtn");
+
+        Assert.NotNull(Find("DayEndWin(Clone)"));
+        Assert.Equal("1", Text("TextPro_Day"));
+        Assert.Equal("审核任务1次", Text("dend_shenhe/Text_Detail"));
+        Assert.Equal("维修任务0次", Text("dend_weixiu/Text_Detail"));
+        Assert.Equal(GameTimeState.OnDayEnd, clock.curTimeState);
+
+        Click("GenericBtn_Normal");
+        Assert.Null(Find("DayEndWin(Clone)"));
+        // The first day's summary leads to one more scene, which its end button closes.
+        Click("EndAllBtn");
+        Assert.Null(Find("ReviewUIWnd(Clone)"));
+        Assert.Equal(GameTimeState.OnNormal, clock.curTimeState);
+        Assert.Equal(1, SqlInt("select count(*) from user_fix_records where game_day = 2"));
+        double seconds = clock.GetCurrentSec();
+        Wait(GameHour);
+        Assert.Equal(7, System.Math.Floor(clock.Global_GameHour));
+        Assert.True(clock.GetCurrentSec() > seconds);
+    }
 }
