@@ -175,4 +175,52 @@ public class StoryTests : GameTest
         Assert.Equal(7, System.Math.Floor(clock.Global_GameHour));
         Assert.True(clock.GetCurrentSec() > seconds);
     }
+
+    /// <summary>
+    /// The map prefab's content that an emergency needs: the map controller on its root (with the
+    /// spawn point for map people), and the emergency citizen's hit box in the role prefab.
+    /// </summary>
+    static GameObject PlaceEmergencyMap(string rolePrefab)
+    {
+        GameObject map = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/Comm001");
+        new GameObject("bornpoint").transform.SetParent(map.transform, false);
+        map.AddComponent<Community1Controller>();
+        GameObject role = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/CitizenRolePrefab/" + rolePrefab);
+        var hitBox = new GameObject("citizen_role");
+        hitBox.transform.SetParent(role.transform, false);
+        hitBox.AddComponent<PolygonCollider2D>();
+        return role;
+    }
+
+    [Fact]
+    public void AnEmergencyPutsItsCitizenOnTheMapWhoseTapOpensItsStory()
+    {
+        PlaceEmergencyMap("Role_ZhaoXiaohu");
+        Login();
+        Wait(4 * GameHour);
+        Assert.Equal(1, SqlInt("select count(*) from user_reviewevent where review_or_emergency = 2 and review_event_id = 200 and is_complete = 0"));
+        GameObject citizen = Find("citizen_role");
+        Assert.NotNull(citizen);
+        Assert.Equal("200", citizen.transform.parent.GetComponent<CitizenRoleHandler>().GetEventId().ToString());
+
+        StandIn.Tap(Find("Canvas/SwipePanel"), Camera.main.WorldToScreenPoint(citizen.transform.position));
+        Wait(0.5f);
+        Assert.Equal("紧急事件发生！！！", Text("MainPanel/Text"));
+        Click("MainPanel/okButton");
+        Assert.NotNull(Find("EmergencyUIWnd(Clone)"));
+        Click("continue_btn");
+        Click("select_btn_1");
+        Click("continue_btn");
+        Click("EndAllBtn");
+        Assert.Equal("纠纷解决了", Text("Text_Ending"));
+        Assert.Equal("赵小虎", Text("point_citizen_cell/c_name"));
+        string favorShown = Text("point_citizen_cell/FavorAddGroup/favor_count");
+        Click("Closebtn");
+
+        Assert.Null(Find("EmergencyUIWnd(Clone)"));
+        Assert.Null(Find("citizen_role"));
+        Assert.Equal(1, SqlInt("select is_complete from user_reviewevent where review_event_id = 200"));
+        Assert.Equal(1, SqlInt("select emgercy_time from user_fix_records where game_day = 1"));
+        Assert.Equal(favorShown, "+" + SqlInt("select current_favorability from user_citizen where cid = 4"));
+    }
 }
