@@ -223,4 +223,41 @@ public class StoryTests : GameTest
         Assert.Equal(1, SqlInt("select emgercy_time from user_fix_records where game_day = 1"));
         Assert.Equal(favorShown, "+" + SqlInt("select current_favorability from user_citizen where cid = 4"));
     }
+
+    /// <summary>The player quits; the next start runs over the same save folder.</summary>
+    void QuitAndStartAgain()
+    {
+        StandIn.Quit();
+        StandIn.Reset(Save, System.IO.Path.Combine(System.AppContext.BaseDirectory, "StreamingAssets"));
+        Start();
+        Click("LoginBtn");
+    }
+
+    [Fact]
+    public void AGameQuitOnTheDaysSummaryResumesOnItAndThenRunsTheNextDay()
+    {
+        Start();
+        Sql("update User set user_seconds = 575 where id = 1");
+        Login();
+        Assert.Equal("17", Text("ghour_text"));
+        Wait(GameHour / 2 + 1);
+        Assert.NotNull(Find("DayEndWin(Clone)"));
+        Assert.Equal(0, SqlInt("select count(*) from user_reviewevent"));
+
+        QuitAndStartAgain();
+
+        Assert.Equal(600, SqlInt("select user_seconds from User where id = 1"));
+        Assert.NotNull(Find("DayEndWin(Clone)"));
+        Assert.Equal("1", Text("TextPro_Day"));
+        TimeManageController clock = TimeManageController.Instance;
+        Assert.Equal(2, clock.GetCurrentGtDay());
+        Assert.Equal(GameTimeState.GameTimePeause, clock.curTimeState);
+
+        Click("GenericBtn_Normal");
+        Assert.Null(Find("DayEndWin(Clone)"));
+        Assert.Null(Find("ReviewUIWnd(Clone)"));
+        Assert.Equal(GameTimeState.OnNormal, clock.curTimeState);
+        Wait(1f);
+        Assert.True(clock.GetCurrentSec() > 600);
+    }
 }
