@@ -260,4 +260,52 @@ public class StoryTests : GameTest
         Wait(1f);
         Assert.True(clock.GetCurrentSec() > 600);
     }
+
+    [Fact]
+    public void TheDayEndsAtTheSetHourAndTheClockStaysStoppedUntilTheSummaryCloses()
+    {
+        Start();
+        Sql("update base_time_config set basic_time = 2 where id = 1");
+        Login();
+        TimeManageController clock = TimeManageController.Instance;
+
+        Wait(119f);
+        Assert.Equal(GameTimeState.OnNormal, clock.curTimeState);
+        Assert.Equal(1, clock.GetCurrentGtDay());
+        Wait(1.5f);
+        Assert.Equal(GameTimeState.OnDayEnd, clock.curTimeState);
+        Assert.Equal((2, 18d, 120d), (clock.GetCurrentGtDay(), clock.Global_GameHour, clock.GetCurrentSec()));
+        Assert.Equal(120, SqlInt("select user_seconds from User where id = 1"));
+
+        // Neither a pause nor a restart nor a closing window starts the clock at the day's end.
+        clock.GameTimePeause();
+        clock.GameTimeReStart();
+        Singleton_UI<UIManager>.Instance.OpenUI(EnumUIType.DayRequirePaperWin, 3);
+        Singleton_UI<UIManager>.Instance.CloseUI(EnumUIType.DayRequirePaperWin);
+        Wait(5f);
+        Assert.Equal(GameTimeState.OnDayEnd, clock.curTimeState);
+        Assert.Equal(120d, clock.GetCurrentSec());
+    }
+
+    [Fact]
+    public void EventsComeAtTheirHourOnlyWhileTheClockRunsAndThoseMissedBeforeAResumeAreSkipped()
+    {
+        Start();
+        Sql("update User set user_seconds = " + (2.5 * GameHour) + " where id = 1");
+        Login();
+        TimeManageController clock = TimeManageController.Instance;
+        Assert.Equal(8.5, clock.Global_GameHour, 1);
+
+        clock.GameTimePeause();
+        Wait(2 * GameHour);
+        Assert.Equal(0, SqlInt("select count(*) from user_reviewevent"));
+
+        clock.GameTimeReStart();
+        Wait(GameHour / 2 + 1);
+        Assert.Equal((long)BuildingState.BuildingBreak, SqlInt("select build_state from user_produtionunit where community_num = 1 and commmunity_build_num = 2"));
+        Assert.Equal(0, SqlInt("select count(*) from user_reviewevent"));
+        Wait(GameHour);
+        Assert.Equal(1, SqlInt("select count(*) from user_reviewevent where review_or_emergency = 2 and active_day = 1"));
+        Assert.Equal(0, SqlInt("select count(*) from user_reviewevent where review_or_emergency = 1"));
+    }
 }
