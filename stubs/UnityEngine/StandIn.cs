@@ -157,9 +157,10 @@ namespace UnityEngine
             foreach (var h in go.components.OfType<IPointerUpHandler>().ToList()) Run(() => h.OnPointerUp(Pointer(screenPos)));
         }
 
-        // A drag over a UI control to a screen point: its drag handlers.
+        // The pointer, still pressed, moves to screenPos over that object.
         public static void Drag(GameObject go, Vector2 screenPos)
         {
+            Input.mousePosition = screenPos;
             foreach (var h in go.components.OfType<IDragHandler>().ToList()) Run(() => h.OnDrag(Pointer(screenPos)));
         }
 

@@ -183,8 +183,8 @@ public class StoryTests : GameTest
     static GameObject PlaceEmergencyMap(string rolePrefab)
     {
         GameObject map = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/Comm001");
-        new GameObject("bornpoint").transform.SetParent(map.transform, false);
-        map.AddComponent<Community1Controller>();
+        map.transform.Find("bornpoint");
+        map.GetComponent<Community1Controller>();
         GameObject role = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/CitizenRolePrefab/" + rolePrefab);
         var hitBox = new GameObject("citizen_role");
         hitBox.transform.SetParent(role.transform, false);
@@ -195,8 +195,10 @@ public class StoryTests : GameTest
     [Fact]
     public void AnEmergencyPutsItsCitizenOnTheMapWhoseTapOpensItsStory()
     {
+        Start();
         PlaceEmergencyMap("Role_ZhaoXiaohu");
-        Login();
+        Sql("update user_rookie_guide set process = 28 where id = 1");
+        Click("LoginBtn");
         Wait(4 * GameHour);
         Assert.Equal(1, SqlInt("select count(*) from user_reviewevent where review_or_emergency = 2 and review_event_id = 200 and is_complete = 0"));
         GameObject citizen = Find("citizen_role");
@@ -307,5 +309,46 @@ public class StoryTests : GameTest
         Wait(GameHour);
         Assert.Equal(1, SqlInt("select count(*) from user_reviewevent where review_or_emergency = 2 and active_day = 1"));
         Assert.Equal(0, SqlInt("select count(*) from user_reviewevent where review_or_emergency = 1"));
+    }
+
+    /// <summary>The three seats of each department in the main window's department panel, as its prefab holds them.</summary>
+    static void PlaceDepartmentSeats()
+    {
+        Transform departments = Resources.Load<GameObject>("UIPrefab/MainUIWnd").transform.Find("Department_panel/MenuBase/Image_BaseSheshiColorMask/Content");
+        foreach (string department in new[] { "DepartmentCell", "DepartmentCell_1" })
+        {
+            Transform seats = departments.Find(department + "/RoomGroup/PositionList");
+            for (int i = 0; i < 3; i++)
+            {
+                Transform seat = seats.GetChild(i);
+                seat.name = i == 0 ? "Position_Btn_Cell" : "Position_Btn_Cell_" + i;
+                seat.GetComponent<DepartmentChoseEmoployeCell>();
+            }
+        }
+    }
+
+    [Fact]
+    public void TheDepartmentGuideSeatsTheFirstEmployeeAndRestartsTheClock()
+    {
+        Start();
+        PlaceEmergencyMap("Role_ZhaoXiaohu");
+        PlaceDepartmentSeats();
+        PlayerPrefs.SetInt("department_rookie", 1);
+        Sql("update user_rookie_guide set process = 28 where id = 1");
+        Click("LoginBtn");
+        Assert.NotNull(Find("RookieDepartmentGuideUIWnd(Clone)"));
+        Assert.Equal(GameTimeState.GameTimePeause, TimeManageController.Instance.curTimeState);
+        Assert.Equal(Sql("select conversation from base_department_rookie_guide where id = 1"), Text("Conver_Label"));
+
+        for (int step = 1; step <= 8; step++)
+        {
+            Wait(1f);
+            Click("next_btn");
+        }
+
+        Assert.Null(Find("RookieDepartmentGuideUIWnd(Clone)"));
+        Assert.Equal(9, SqlInt("select process from user_department_rookie_guide where id = 1"));
+        Assert.Equal(1, SqlInt("select user_employe_id from user_mapmission_record where lanwei = 10"));
+        Assert.Equal(GameTimeState.OnNormal, TimeManageController.Instance.curTimeState);
     }
 }
