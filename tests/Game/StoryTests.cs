@@ -351,4 +351,37 @@ public class StoryTests : GameTest
         Assert.Equal(1, SqlInt("select user_employe_id from user_mapmission_record where lanwei = 10"));
         Assert.Equal(GameTimeState.OnNormal, TimeManageController.Instance.curTimeState);
     }
+
+    [Fact]
+    public void TheSecondReviewWindowPlacesTheEventsRolesAndItsButtons()
+    {
+        Login();
+        Singleton_UI<UIManager>.Instance.OpenUI(EnumUIType.ReviewSecondUIWnd, 2);
+        StandIn.RunFrames(1);
+        var second = Find("ReviewSecondUIWnd(Clone)").GetComponent<ReviewSecondUIWnd>();
+
+        second.InitData(100);
+        second.ResetOnInit();
+
+        Assert.Equal("Role_aye(Clone)", Find("ReviewSecondUIWnd(Clone)/role_pos_M").transform.GetChild(0).name);
+        Assert.NotNull(Find("ReviewSecondUIWnd(Clone)/continue_btn"));
+        Assert.Null(Find("ReviewSecondUIWnd(Clone)/clue_search_btn"));
+    }
+
+    [Fact]
+    public void ThePauseWindowCountsTheOpenReviewsAndRestartsTheClock()
+    {
+        Login();
+        TimeManageController clock = TimeManageController.Instance;
+        clock.GameTimePeause();
+        Singleton_UI<UIManager>.Instance.OpenUI(EnumUIType.TestTimePeause, 2);
+        var pause = Find("TestTimePeause(Clone)").GetComponent<TestTimePeause>();
+
+        pause.InidData(1);
+        Assert.StartsWith("您还有0个审核任务", Text("OnDayResultTxt"));
+        Click("TestTimePeause(Clone)/Button");
+
+        Assert.Null(Find("TestTimePeause(Clone)"));
+        Assert.Equal(GameTimeState.OnNormal, clock.curTimeState);
+    }
 }
