@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.EventSystems;
 using Xunit;
 
 /// <summary>The story and the day: the rookie guides, the clock's events, reviews, emergencies, the day's end.</summary>
