@@ -334,8 +334,8 @@ public class EventDispatchWnd : BaseUI
             }
             if (bpseDAO != null)
             {
-                // The level-up money is added to user_gold here when the upgrade starts.
-                TimeManageController.Instance.CurrentUserData.user_gold = TimeManageController.Instance.CurrentUserData.user_gold + bpseDAO.baseProDao.levelmoney;
+                // The level-up money is paid from user_gold here when the upgrade starts.
+                TimeManageController.Instance.CurrentUserData.user_gold = TimeManageController.Instance.CurrentUserData.user_gold - bpseDAO.baseProDao.levelmoney;
             }
             curBG.StartSpecialUpdate(_finalRes, _modle);
             // Only the upgrade mode closes the window itself after starting.

@@ -2387,7 +2387,7 @@ public class MainUIWnd : BaseUI
                 if (TimeManageController.Instance._currentALLUserProdutionunitData[onBuildScrollClickId - 1].buildingSpecialEventDAO.buildingState == BuildingState.OnNormal)//BuildID一定是从1开始的,BuildID
                 {
                     TimeManageController.Instance._currentALLUserProdutionunitData[onBuildScrollClickId - 1].level = TimeManageController.Instance._currentALLUserProdutionunitData[onBuildScrollClickId - 1].level + 1;
-                    TimeManageController.Instance.CurrentUserData.user_gold = TimeManageController.Instance.CurrentUserData.user_gold + curBaseMoreInfoDao.baseProDao.levelmoney;
+                    TimeManageController.Instance.CurrentUserData.user_gold = TimeManageController.Instance.CurrentUserData.user_gold - curBaseMoreInfoDao.baseProDao.levelmoney;
                     RefreshCurrency();
                     // The level data is looked up with community 1, not _curCuoId.
                     BaseProdutionunitDAO curBaseProduator = SingleInstance<BaseProdutionunitDataTool>.Instance.FindByCommunitData(1, _commid, TimeManageController.Instance._currentALLUserProdutionunitData[onBuildScrollClickId - 1].level);

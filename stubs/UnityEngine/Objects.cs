@@ -187,6 +187,17 @@ namespace UnityEngine
             foreach (RequireComponent need in componentType.GetCustomAttributes(typeof(RequireComponent), true))
                 if (Get(need.type) == null) AddComponent(need.type);
             var c = (Component)Activator.CreateInstance(componentType, true);
+            // As Unity's serializer does, a public list field starts empty, not null.
+            foreach (var f in componentType.GetFields(BindingFlags.Instance | BindingFlags.Public))
+                if (f.GetValue(c) == null && f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(List<>))
+                    f.SetValue(c, Activator.CreateInstance(f.FieldType));
+                // Under a placeholder, an engine object that the prefab would wire into a public field is a blank child.
+                else if (Lenient && f.GetValue(c) == null && f.FieldType.Assembly == typeof(Object).Assembly && !f.FieldType.IsAbstract
+                    && (f.FieldType == typeof(GameObject) || typeof(Component).IsAssignableFrom(f.FieldType)))
+                {
+                    var blank = transform.Blank(f.Name);
+                    f.SetValue(c, f.FieldType == typeof(GameObject) ? blank.go : f.FieldType.IsInstanceOfType(blank) ? blank : blank.go.AddComponent(f.FieldType));
+                }
             c.go = this;
             components.Add(c);
             StandIn.Wake(this);
