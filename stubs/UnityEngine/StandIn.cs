@@ -157,6 +157,13 @@ namespace UnityEngine
             foreach (var h in go.components.OfType<IPointerUpHandler>().ToList()) Run(() => h.OnPointerUp(Pointer(screenPos)));
         }
 
+        // The pointer, still pressed, moves to screenPos over that object.
+        public static void Drag(GameObject go, Vector2 screenPos)
+        {
+            Input.mousePosition = screenPos;
+            foreach (var h in go.components.OfType<IDragHandler>().ToList()) Run(() => h.OnDrag(Pointer(screenPos)));
+        }
+
         public static void Tap(GameObject panel, Vector2 screenPos)
         {
             PointerDown(panel, screenPos);

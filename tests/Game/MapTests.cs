@@ -1,3 +1,6 @@
+using System;
+using System.Linq;
+using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -37,16 +40,18 @@ public class MapTests : GameTest
             Child(building, "clinleft", new Vector3(-1, 1, 0)).AddComponent<PolygonCollider2D>();
             Child(building, "coinright", new Vector3(1, 1, 0)).AddComponent<PolygonCollider2D>();
             Child(building, "coinbottom", new Vector3(0, -1, 0)).AddComponent<PolygonCollider2D>();
-            var mask = Child(building, "UnLockMask", Vector3.zero);
-            mask.AddComponent<UnLockBuildMaskController>().BuildId = n;
-            var hitbox = Child(Child(mask, "mask", Vector3.zero), "unlock_hitbox", new Vector3(0, 1.2f, 0));
-            hitbox.AddComponent<PolygonCollider2D>();
-            hitbox.AddComponent<UnLockMaskHandler>().unlockmaskController = mask.GetComponent<UnLockBuildMaskController>();
+            if (SqlInt("select level from user_produtionunit where commmunity_build_num = " + n) == 0)
+            {
+                // A locked building carries its unlock mask; the handler's building is three parents up.
+                var mask = Child(building, "UnLockMask", Vector3.zero);
+                mask.AddComponent<UnLockBuildMaskController>().BuildId = n;
+                var hitbox = Child(Child(mask, "mask", Vector3.zero), "unlock_hitbox", new Vector3(0, 1.2f, 0));
+                hitbox.AddComponent<PolygonCollider2D>();
+                hitbox.AddComponent<UnLockMaskHandler>().unlockmaskController = mask.GetComponent<UnLockBuildMaskController>();
+            }
             var handler = building.AddComponent<ProductionUnitClickHandler>();
             handler.communit_Id = 1;
             handler.commmunit_build_num = n;
-            handler.progressbar = Child(Child(building, "FixBarBase", Vector3.zero), "progressbar", Vector3.zero);
-            handler.progressbar.AddComponent<SpriteRenderer>();
         }
         StandIn.RunFor(0.5f);
     }
@@ -82,5 +87,203 @@ public class MapTests : GameTest
         Assert.Equal("2", Text("curLv"));
         Assert.Equal("等级2", Text("map_1_1/build_name/build_Level"));
         Assert.Equal("200", Text("CoinNum"));
+    }
+
+    static string Prompt() => Text("PromptBox(Clone)/bgImg/value");
+
+    static int Level(int building) => (int)TimeManageController.Instance._currentALLUserProdutionunitData.First(b => b.commmunity_build_num == building).level;
+
+    [Fact]
+    public void UpgradeIsRefusedWithoutTheGoldOrTheCompanyLevel()
+    {
+        Start();
+        Sql("update User set user_gold = 100 where id = 1");
+        LoginWithMap();
+        Click("OpenSheshi");
+        StandIn.RunFor(1f);
+
+        Click("BuildLevelupBtn");
+        Assert.Contains("老板！钱不够咧", Prompt());
+        Assert.Equal((100, 1), (Gold, Level(1)));
+
+        // Level 3 is special: its checkpoint asks for company level 2.
+        TimeManageController.Instance.CurrentUserData.user_gold = 5000;
+        TimeManageController.Instance._currentALLUserProdutionunitData[0].level = 2;
+        Sql("update user_produtionunit set level = 2 where commmunity_build_num = 1");
+        StandIn.RunFor(3f);
+        Click("BuildLevelupBtn");
+        Assert.Contains("公司等级不够!", Prompt());
+        Assert.Equal((5000, 2), (Gold, Level(1)));
+        Assert.Null(Find("EventDispatchWnd(Clone)"));
+    }
+
+    [Fact]
+    public void DraggingTheMapMovesTheCameraWithinItsEdgesAndTheVillageButtonsMoveIt()
+    {
+        LoginWithMap();
+        Transform camera = Camera.main.transform;
+        GameObject panel = Find("Canvas/SwipePanel");
+        Vector2 from = Camera.main.WorldToScreenPoint(new Vector3(0, 5, 0));
+
+        StandIn.PointerDown(panel, from);
+        StandIn.Drag(panel, new Vector2(from.x - 2000, from.y - 2000));
+        StandIn.RunFor(0.5f);
+        Assert.Equal((4.14f, 4.0061f), (camera.position.x, camera.position.y));
+        StandIn.PointerUp(panel, new Vector2(from.x - 2000, from.y - 2000));
+        StandIn.RunFrames(2);
+        StandIn.Drag(panel, from);
+        StandIn.RunFor(0.5f);
+        Assert.Equal((4.14f, 4.0061f), (camera.position.x, camera.position.y));
+
+        Click("cun_2_btn");
+        StandIn.RunFor(1f);
+        Assert.Equal((103.45, 84.75), (Math.Round(camera.position.x, 2), Math.Round(camera.position.y, 2)));
+        Click("cun_1_btn");
+        StandIn.RunFor(1f);
+        Assert.Equal((1.71, -3.97), (Math.Round(camera.position.x, 2), Math.Round(camera.position.y, 2)));
+        Assert.Equal(1, TimeManageController.Instance.CurrentUserData.user_community_num);
+    }
+
+    [Fact]
+    public void CoinsAppearAndATapOnACoinColliderPaysTheTimeSinceTheLastPickupTimesProductivity()
+    {
+        Start();
+        // Level 4 of the clinic makes 4 gold a second, by the device's clock.
+        Sql("update user_produtionunit set level = 4 where commmunity_build_num = 2");
+        DateTime before = DateTime.Now;
+        LoginWithMap();
+        DateTime placed = DateTime.Now;
+        Thread.Sleep(1600);
+        StandIn.RunFor(8f);
+        GameObject coins = Find("map_1_2/coinGroup");
+        Assert.Contains(coins.GetComponentsInChildren<Transform>(), t => t.gameObject != coins);
+        int gold = Gold;
+
+        DateTime tap = DateTime.Now;
+        TapOn("map_1_2/coinright");
+        DateTime tapped = DateTime.Now;
+
+        int gain = Gold - gold;
+        Assert.InRange(gain, (int)((tap - placed).TotalSeconds * 4), (int)((tapped - before).TotalSeconds * 4));
+        Assert.Equal("+" + gain, Text("map_1_2/PickUpIncoming/Incoming_Text"));
+        Assert.Equal(Gold.ToString(), Text("CoinNum"));
+        Assert.DoesNotContain(coins.GetComponentsInChildren<Transform>(), t => t.gameObject != coins);
+        // The pickup restarts the count: an at once second tap pays nothing.
+        TapOn("map_1_2/clinleft");
+        Assert.Equal(gold + gain, Gold);
+    }
+
+    [Fact]
+    public void ALockedBuildingIsUnlockedForItsPriceFromItsMask()
+    {
+        LoginWithMap();
+        Assert.Null(Find("map_1_3/build_name"));
+
+        TapOn("map_1_3/UnLockMask/mask/unlock_hitbox");
+        Assert.Equal("当前建筑物花费 300 可以解锁", Text("MessageBox(Clone)/MainPanel/Text"));
+        Click("MessageBox(Clone)/MainPanel/okButton");
+
+        Assert.Equal(200, Gold);
+        Assert.Equal(1, SqlInt("select level from user_produtionunit where commmunity_build_num = 3"));
+        Assert.Equal("等级1", Text("map_1_3/build_name/build_Level"));
+        Assert.Equal("小卖部", Text("map_1_3/build_name"));
+        Assert.Null(Find("MessageBox(Clone)"));
+    }
+
+    [Fact]
+    public void ABuildingBreaksAtItsHourAndStopsProducing()
+    {
+        Start();
+        // The clinic's repair event is due at 9:00; the game stands a second before it.
+        Sql("update User set user_seconds = 149 where id = 1");
+        LoginWithMap();
+        Assert.Null(Find("map_1_2/stop_product"));
+
+        StandIn.RunFor(2f);
+
+        Assert.NotNull(Find("map_1_2/stop_product"));
+        Assert.Equal((2, 1), (SqlInt("select build_state from user_produtionunit where commmunity_build_num = 2"), SqlInt("select fix_event_id from user_produtionunit where commmunity_build_num = 2")));
+        Assert.True(Find("map_1_2").GetComponent<ProductionUnitClickHandler>().isBuildBreak);
+    }
+
+    [Fact]
+    public void ABrokenBuildingIsRepairedByDispatchedStaff()
+    {
+        Start();
+        Sql("update user_produtionunit set build_state = 2, fix_event_id = 1 where commmunity_build_num = 2");
+        LoginWithMap();
+        Assert.NotNull(Find("map_1_2/stop_product"));
+
+        TapOn("map_1_2/build_hitbox");
+        Assert.NotNull(Find("EventDispatchWnd(Clone)"));
+        Assert.Equal("1分", Text("yujiTimeTxt"));
+        Assert.Equal(GameTimeState.GameTimePeause, TimeManageController.Instance.curTimeState);
+        // 小王 fixes water pipes, the clinic's trouble: 10 s off the minute.
+        Click("YiJianButton");
+        Assert.Equal("50秒", Text("yujiTimeTxt"));
+        Click("StartFixBtn");
+
+        Assert.Null(Find("EventDispatchWnd(Clone)"));
+        Assert.Equal("维修中...", Text("map_1_2/FixBarBase/Text_Fix"));
+        Assert.Equal(2, SqlInt("select dispatch_num from user_employe where id = 1"));
+        Assert.Equal(1, SqlInt("select fix_time from user_fix_records where game_day = 1"));
+        Assert.Equal(BuildingState.BuildingFixing, Find("map_1_2").GetComponent<ProductionUnitClickHandler>().cureBDstate);
+
+        StandIn.RunFor(52f);
+
+        Assert.Null(Find("map_1_2/FixBarBase"));
+        Assert.Equal(0, SqlInt("select build_state from user_produtionunit where commmunity_build_num = 2"));
+        Assert.Equal(0, SqlInt("select dispatch_num from user_employe where id = 1"));
+        Assert.False(Find("map_1_2").GetComponent<ProductionUnitClickHandler>().isBuildBreak);
+    }
+
+    [Fact]
+    public void ASpecialUpgradeSendsStaffAndEndsOnTheNewLevelAndMapArt()
+    {
+        Start();
+        Sql("update User set user_gold = 1000, user_level = 2 where id = 1");
+        Sql("update user_produtionunit set level = 2 where commmunity_build_num = 1");
+        LoginWithMap();
+        Click("OpenSheshi");
+        StandIn.RunFor(1f);
+
+        Click("BuildLevelupBtn");
+        Assert.NotNull(Find("EventDispatchWnd(Clone)"));
+        Assert.Equal("1分", Text("yujiTimeTxt"));
+        Click("YiJianButton");
+        // Two places, one employee: outside help fills the rest in 5 s.
+        Click("Button_Help");
+        Assert.Equal("5秒！！", Text("yujiTimeTxt"));
+        Click("StartFixBtn");
+
+        Assert.Null(Find("EventDispatchWnd(Clone)"));
+        Assert.Equal(200, Gold);
+        Assert.Equal("升级中...", Text("map_1_1/FixBarBase/Text_Fix"));
+        Assert.Equal(1, SqlInt("select dispatch_num from user_employe where id = 1"));
+
+        StandIn.RunFor(8f);
+
+        Assert.Equal(3, SqlInt("select level from user_produtionunit where commmunity_build_num = 1"));
+        Assert.Equal("等级3", Text("map_1_1/build_name/build_Level"));
+        Assert.NotNull(Find("map_1_1/build_sprite/Build_1_2(Clone)"));
+        Assert.NotNull(Find("bg_02/Map02(Clone)"));
+        Assert.Equal(0, SqlInt("select dispatch_num from user_employe where id = 1"));
+    }
+
+    [Fact]
+    public void TheRepairMessageBoxShowsItsValuesAndConfirms()
+    {
+        Start();
+        Singleton_UI<UIManager>.Instance.OpenUI(EnumUIType.MessageBox4RepairWnd, 2);
+        var box = Find("MessageBox4RepairWnd(Clone)").GetComponent<MessageBox4RepairWnd>();
+        bool sure = false;
+        box.btnsureclick = () => sure = true;
+
+        box.setRepairValue(1, 2, 3, 4);
+        Assert.Equal(("1", "2", "3", "4"), (Text("lvText"), Text("lanText"), Text("ziText"), Text("chengText")));
+        Click("IbtnSure");
+
+        Assert.True(sure);
+        Assert.Null(Find("MessageBox4RepairWnd(Clone)"));
     }
 }
