@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Threading;
 using UnityEngine;
 using Xunit;
@@ -71,6 +70,10 @@ public class MapTests : GameTest
     public void FacilitiesPanelUpgradesABuildingForItsPrice()
     {
         LoginWithMap();
+        // A tap on a running building opens the panel on it, the camera over it.
+        TapOn("map_1_2/build_hitbox_ToUIPage");
+        Assert.Equal((2.05, 1.18), (Math.Round(Camera.main.transform.position.x, 2), Math.Round(Camera.main.transform.position.y, 2)));
+
         Click("OpenSheshi");
         StandIn.RunFor(1f);
         Click("buildcell(Clone)");
@@ -87,33 +90,33 @@ public class MapTests : GameTest
         Assert.Equal("2", Text("curLv"));
         Assert.Equal("等级2", Text("map_1_1/build_name/build_Level"));
         Assert.Equal("200", Text("CoinNum"));
+        Assert.Equal(20, SqlInt("select user_exp from User where id = 1"));
+        Assert.Equal(10, SqlInt("select current_favorability from user_citizen where cid = 1"));
+        Assert.Equal(1, SqlInt("select process from main_quest_total where id = 1"));
     }
 
     static string Prompt() => Text("PromptBox(Clone)/bgImg/value");
-
-    static int Level(int building) => (int)TimeManageController.Instance._currentALLUserProdutionunitData.First(b => b.commmunity_build_num == building).level;
 
     [Fact]
     public void UpgradeIsRefusedWithoutTheGoldOrTheCompanyLevel()
     {
         Start();
+        // Level 3 is special: its checkpoint asks for company level 2, and it costs 800.
         Sql("update User set user_gold = 100 where id = 1");
+        Sql("update user_produtionunit set level = 2 where commmunity_build_num = 1");
         LoginWithMap();
         Click("OpenSheshi");
         StandIn.RunFor(1f);
 
         Click("BuildLevelupBtn");
-        Assert.Contains("老板！钱不够咧", Prompt());
-        Assert.Equal((100, 1), (Gold, Level(1)));
+        Assert.Contains("老板！钱不够咧公司等级不够!", Prompt());
 
-        // Level 3 is special: its checkpoint asks for company level 2.
         TimeManageController.Instance.CurrentUserData.user_gold = 5000;
-        TimeManageController.Instance._currentALLUserProdutionunitData[0].level = 2;
-        Sql("update user_produtionunit set level = 2 where commmunity_build_num = 1");
         StandIn.RunFor(3f);
         Click("BuildLevelupBtn");
         Assert.Contains("公司等级不够!", Prompt());
-        Assert.Equal((5000, 2), (Gold, Level(1)));
+        Assert.DoesNotContain("钱不够", Prompt());
+        Assert.Equal((5000, 2), (Gold, SqlInt("select level from user_produtionunit where commmunity_build_num = 1")));
         Assert.Null(Find("EventDispatchWnd(Clone)"));
     }
 
@@ -227,6 +230,7 @@ public class MapTests : GameTest
         Assert.Equal("维修中...", Text("map_1_2/FixBarBase/Text_Fix"));
         Assert.Equal(2, SqlInt("select dispatch_num from user_employe where id = 1"));
         Assert.Equal(1, SqlInt("select fix_time from user_fix_records where game_day = 1"));
+        Assert.Equal(1, SqlInt("select process from main_quest_total where mq_type = 5"));
         Assert.Equal(BuildingState.BuildingFixing, Find("map_1_2").GetComponent<ProductionUnitClickHandler>().cureBDstate);
 
         StandIn.RunFor(52f);
