@@ -22,9 +22,9 @@ public class MapTests : GameTest
     }
 
     /// <summary>Login past the guide, then the map's buildings 1..7 in order, as Comm001 holds them.</summary>
-    protected void LoginWithMap(bool guideDone = true)
+    protected void LoginWithMap()
     {
-        Login(guideDone);
+        Login();
         GameObject map = Find("Comm001(Clone)");
         map.AddComponent<PolygonCollider2D>().points = new[] { new Vector2(-20, -20), new Vector2(20, -20), new Vector2(20, 20), new Vector2(-20, 20) };
         map.AddComponent<Community1Controller>();
@@ -258,6 +258,7 @@ public class MapTests : GameTest
         // Two places, one employee: outside help fills the rest in 5 s.
         Click("Button_Help");
         Assert.Equal("5秒！！", Text("yujiTimeTxt"));
+        Assert.False(Find("CloseBtn").GetComponent<UnityEngine.UI.Button>().interactable);
         Click("StartFixBtn");
 
         Assert.Null(Find("EventDispatchWnd(Clone)"));
