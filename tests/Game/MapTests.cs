@@ -242,12 +242,37 @@ public class MapTests : GameTest
     }
 
     [Fact]
+    public void ARepairUnderWayIsSavedOnQuitAndGoesOnAfterARestart()
+    {
+        Start();
+        Sql("update user_produtionunit set build_state = 2, fix_event_id = 1 where commmunity_build_num = 2");
+        LoginWithMap();
+        TapOn("map_1_2/build_hitbox");
+        Click("YiJianButton");
+        Click("StartFixBtn");
+        StandIn.RunFor(20f);
+
+        StandIn.Quit();
+        Assert.Equal(3, SqlInt("select build_state from user_produtionunit where commmunity_build_num = 2"));
+        Assert.Equal(50, SqlInt("select fix_time from user_produtionunit where commmunity_build_num = 2"));
+        StandIn.Reset(Save, System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets"));
+        LoginWithMap();
+        // 20 of the 50 seconds were done: the bar goes on from there.
+        Assert.StartsWith("0分2", Text("map_1_2/FixBarBase/Text_Time"));
+
+        StandIn.RunFor(32f);
+        Assert.Null(Find("map_1_2/FixBarBase"));
+        Assert.Equal(0, SqlInt("select build_state from user_produtionunit where commmunity_build_num = 2"));
+    }
+
+    [Fact]
     public void ASpecialUpgradeSendsStaffAndEndsOnTheNewLevelAndMapArt()
     {
         Start();
         Sql("update User set user_gold = 1000, user_level = 2 where id = 1");
         Sql("update user_produtionunit set level = 2 where commmunity_build_num = 1");
         LoginWithMap();
+        Assert.Null(Find("bg_02/Map02(Clone)"));
         Click("OpenSheshi");
         StandIn.RunFor(1f);
 
