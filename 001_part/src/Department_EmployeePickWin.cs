@@ -32,7 +32,7 @@ public class Department_EmployeePickWin : BaseUI
     }
 
     /// <summary>
-    /// JobOpenNotActive shows the current employee with a remove button; JobOpenActive hides both,
+    /// EmployeActive shows the current employee with a remove button; JobOpenActive hides both,
     /// leaving only the list of free employees.
     /// </summary>
     public void InitData(GameObject _dcell,BtnState _curState)
@@ -40,7 +40,7 @@ public class Department_EmployeePickWin : BaseUI
         dceCell = _dcell.GetComponent<DepartmentChoseEmoployeCell>();
 
      
-        if(_curState == BtnState.JobOpenNotActive)
+        if(_curState == BtnState.EmployeActive)
         {
 
             employescrollCell _emCell = HireemployescrollCell.GetComponent<employescrollCell>();

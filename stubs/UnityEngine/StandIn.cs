@@ -106,17 +106,19 @@ namespace UnityEngine
 
         internal static IEnumerable<GameObject> Active() => roots.ToList().SelectMany(r => r.Walk(false)).Select(t => t.go);
 
-        // An active object by name, or by the end of its path "a/b/c", at any depth; never makes one.
+        // An active object by name, or by the end of its path "a/b/c", at any depth; never makes one. Of several,
+        // a button goes first: a placeholder may hold a blank twin of a control that a lookup by path made.
         public static GameObject FindAny(string nameOrPath)
         {
             var parts = nameOrPath.Split('/');
-            return Active().FirstOrDefault(g =>
+            var found = Active().Where(g =>
             {
                 var t = g.transform;
                 for (int i = parts.Length - 1; i >= 0; i--, t = t.parentT)
                     if (t == null || t.go.name != parts[i]) return false;
                 return true;
-            });
+            }).ToList();
+            return found.FirstOrDefault(g => g.Get(typeof(Button)) != null) ?? found.FirstOrDefault();
         }
 
         public static void MarkPlaceholder(GameObject go) => go.lenient = true;
