@@ -13,26 +13,6 @@ public static class GameScene
         StandIn.TagPrefab("UIPrefab/MainUIWnd", "MainUIOnly");
         StandIn.TagPrefab("UIPrefab/EventDispatchWnd", "PaiQianUIOnly");
         StandIn.TagPrefab("GameWorldPrefabs/CommunityPrefab/Comm001", "BigMap");
-        // The scripts that prefabs carry and no code adds: the map's root with the employees'
-        // spawn point, the staff list's cells, and the three seats of each department in the main
-        // window's department panel.
-        GameObject map = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/Comm001");
-        map.AddComponent<Community1Controller>();
-        map.transform.Find("bornpoint");
-        Resources.Load<GameObject>("UIPrefab/ScrollCell/zhaopinCell").AddComponent<ZhaoPinScrollCell>();
-        Resources.Load<GameObject>("UIPrefab/ScrollCell/likejiesuoCell").AddComponent<JiesuoscrollCell>();
-        Transform departments = Resources.Load<GameObject>("UIPrefab/MainUIWnd").transform.Find("Department_panel/MenuBase/Image_BaseSheshiColorMask/Content");
-        foreach (string department in new[] { "DepartmentCell", "DepartmentCell_1" })
-        {
-            Transform seats = departments.Find(department + "/RoomGroup/PositionList");
-            for (int i = 0; i < 3; i++)
-            {
-                Transform seat = seats.GetChild(i);
-                seat.name = i == 0 ? "Position_Btn_Cell" : "Position_Btn_Cell_" + i;
-                seat.gameObject.AddComponent<DepartmentChoseEmoployeCell>();
-            }
-        }
-
         GameObject camera = new GameObject("Main Camera");
         camera.AddComponent<Camera>();
         camera.transform.position = new Vector3(0, 0, -10);
@@ -72,6 +52,20 @@ public static class GameScene
             mainUI.Find("juminpanel/CitizenContentPanel/community_1/citizen_" + i).gameObject.GetComponent<PointCitizenCell>();
         }
         mainUI.Find("jiasubtn").gameObject.GetComponent<TimeSpeedUpButton>();
+        // The three seats of each department, and the staff list's empty-slot and unlock cells.
+        foreach (string department in new[] { "DepartmentCell", "DepartmentCell_1" })
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                mainUI.Find("Department_panel/MenuBase/Image_BaseSheshiColorMask/Content/" + department + "/RoomGroup/PositionList/Position_Btn_Cell" + (i == 0 ? "" : "_" + i)).gameObject.GetComponent<DepartmentChoseEmoployeCell>();
+            }
+        }
+        Resources.Load<GameObject>("UIPrefab/ScrollCell/zhaopinCell").GetComponent<ZhaoPinScrollCell>();
+        Resources.Load<GameObject>("UIPrefab/ScrollCell/likejiesuoCell").GetComponent<JiesuoscrollCell>();
+        // The map's root script and the employees' spawn point under it.
+        GameObject map = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/Comm001");
+        map.GetComponent<Community1Controller>();
+        map.transform.Find("bornpoint");
 
         GameObject controller = new GameObject("UIController");
         controller.AddComponent<LightGameRewardAd>();

@@ -11,15 +11,6 @@ public class StaffTests : GameTest
 
     long Employees => SqlInt("select count(*) from user_employe");
 
-    /// <summary>The start past the rookie guide, the saved game changed by setUp, then LoginBtn.</summary>
-    void LoginAfter(System.Action setUp)
-    {
-        Start();
-        Sql("update user_rookie_guide set process = 28 where id = 1");
-        setUp();
-        Click("LoginBtn");
-    }
-
     /// <summary>The hiring window from the staff panel's empty slot.</summary>
     void OpenHiring()
     {
@@ -57,7 +48,9 @@ public class StaffTests : GameTest
     [Fact]
     public void HiringIsRefusedWithoutAFreeSlotOrWithTooLittleGold()
     {
-        LoginAfter(() => Sql("update user_commumity set employe_num = 1 where cid = 1"));
+        Start();
+        Sql("update user_commumity set employe_num = 1 where cid = 1");
+        Login();
         Click("jianliRefreshBtn");
         Click("HireBtn_1");
         Assert.Equal("当前员工栏位已满", Text("PromptBox(Clone)/bgImg/value"));
@@ -174,11 +167,10 @@ public class StaffTests : GameTest
     /// <summary>Past the department guide, the department tab is open.</summary>
     void LoginWithDepartments()
     {
-        LoginAfter(() =>
-        {
-            Sql("update user_department_rookie_guide set process = 9");
-            PlayerPrefs.SetInt("department_rookie", 1);
-        });
+        Start();
+        Sql("update user_department_rookie_guide set process = 9");
+        PlayerPrefs.SetInt("department_rookie", 1);
+        Login();
         Click("OpenDepartment");
     }
 
@@ -260,11 +252,10 @@ public class StaffTests : GameTest
     /// <summary>The start, the mini game's prefabs and 小王 on the cleaning department's first seat, then the login.</summary>
     CitizenTinyGameRole LoginWithAnEmployeeOnTheMap()
     {
-        LoginAfter(() =>
-        {
-            PlaceMiniGame();
-            Sql("insert into user_mapmission_record (map_mission_type, prefab_anim_name, user_employe_name, lanwei, user_employe_id) values (1, 'worker_01', '小王', 10, 1)");
-        });
+        Start();
+        PlaceMiniGame();
+        Sql("insert into user_mapmission_record (map_mission_type, prefab_anim_name, user_employe_name, lanwei, user_employe_id) values (1, 'worker_01', '小王', 10, 1)");
+        Login();
         return Assert.Single(Roles());
     }
 
