@@ -13,7 +13,6 @@ public static class GameScene
         StandIn.TagPrefab("UIPrefab/MainUIWnd", "MainUIOnly");
         StandIn.TagPrefab("UIPrefab/EventDispatchWnd", "PaiQianUIOnly");
         StandIn.TagPrefab("GameWorldPrefabs/CommunityPrefab/Comm001", "BigMap");
-
         GameObject camera = new GameObject("Main Camera");
         camera.AddComponent<Camera>();
         camera.transform.position = new Vector3(0, 0, -10);
@@ -53,6 +52,20 @@ public static class GameScene
             mainUI.Find("juminpanel/CitizenContentPanel/community_1/citizen_" + i).gameObject.GetComponent<PointCitizenCell>();
         }
         mainUI.Find("jiasubtn").gameObject.GetComponent<TimeSpeedUpButton>();
+        // The three seats of each department, and the staff list's empty-slot and unlock cells.
+        foreach (string department in new[] { "DepartmentCell", "DepartmentCell_1" })
+        {
+            for (int i = 0; i < 3; i++)
+            {
+                mainUI.Find("Department_panel/MenuBase/Image_BaseSheshiColorMask/Content/" + department + "/RoomGroup/PositionList/Position_Btn_Cell" + (i == 0 ? "" : "_" + i)).gameObject.GetComponent<DepartmentChoseEmoployeCell>();
+            }
+        }
+        Resources.Load<GameObject>("UIPrefab/ScrollCell/zhaopinCell").GetComponent<ZhaoPinScrollCell>();
+        Resources.Load<GameObject>("UIPrefab/ScrollCell/likejiesuoCell").GetComponent<JiesuoscrollCell>();
+        // The map's root script and the employees' spawn point under it.
+        GameObject map = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/Comm001");
+        map.GetComponent<Community1Controller>();
+        map.transform.Find("bornpoint");
 
         GameObject controller = new GameObject("UIController");
         controller.AddComponent<LightGameRewardAd>();
