@@ -276,6 +276,5 @@ public enum BtnState
     ADActive,
     EmployeActive,
     JobOpenActive,
-    JobOpenNotActive,
     LockActive,
 }

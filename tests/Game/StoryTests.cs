@@ -176,14 +176,11 @@ public class StoryTests : GameTest
     }
 
     /// <summary>
-    /// The map prefab's content that an emergency needs: the map controller on its root (with the
-    /// spawn point for map people), and the emergency citizen's hit box in the role prefab.
+    /// The map prefab's content that an emergency needs (the start gives the map its controller):
+    /// the emergency citizen's hit box in the role prefab.
     /// </summary>
     static GameObject PlaceEmergencyMap(string rolePrefab)
     {
-        GameObject map = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/Comm001");
-        map.transform.Find("bornpoint");
-        map.GetComponent<Community1Controller>();
         GameObject role = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/CitizenRolePrefab/" + rolePrefab);
         var hitBox = new GameObject("citizen_role");
         hitBox.transform.SetParent(role.transform, false);
