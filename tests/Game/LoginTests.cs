@@ -30,4 +30,32 @@ public class LoginTests : GameTest
         Assert.Equal("1", Text("gday_text"));
         Assert.Null(Find("LoginUIWnd(Clone)"));
     }
+
+    [Fact]
+    public void TheAgeNoticeOpensAndCloses()
+    {
+        Start();
+
+        Click("shilingtishibtn");
+        Assert.NotNull(Find("shilingpanel"));
+        Assert.Null(Find("Pic1_2"));
+
+        Click("CloseBtn");
+        Assert.Null(Find("shilingpanel"));
+        Assert.NotNull(Find("Pic1_2"));
+    }
+
+    [Fact]
+    public void AChildFlaggedByTheRealNameCheckCannotEnter()
+    {
+        Start();
+        ByteDance.Union.LGAbsRealName.AntiAddictionCallback();
+
+        Click("LoginBtn");
+
+        Assert.NotNull(Find("PromptBox(Clone)"));
+        Assert.NotNull(Find("LoginUIWnd(Clone)"));
+        Assert.Null(Find("RookieGuideUIWnd(Clone)"));
+        Assert.Null(Find("MainUIWnd(Clone)"));
+    }
 }
