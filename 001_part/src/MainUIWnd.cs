@@ -2721,9 +2721,8 @@ public class MainUIWnd : BaseUI
             Quaternion temp1;
 
             temp1 = Sun.transform.localRotation;
-            // On pause, the first quaternion component is saved under sun3. OnAwake reads sun3 as
-            // an euler z angle.
-            PlayerPrefs.SetFloat("sun3", temp1[0]);
+            // On pause, as on quit, the euler z angle is saved under sun3, which OnAwake restores.
+            PlayerPrefs.SetFloat("sun3", Sun.transform.eulerAngles.z);
             PlayerPrefs.SetFloat("sun4", temp1[0]);
         }
     }
