@@ -3,6 +3,7 @@
 // one request the client sends, FaxingActivityCodeHandler, with a FaxingActivityCodeResponse built
 // from the request: a code "CATEGORY-REWARD" (e.g. "VIP-500") is taken as valid, with that
 // category and reward; any other code gets an empty answer.
+using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -49,9 +50,9 @@ public static class GameServerStandIn
                 }
             }
         }
-        catch (SocketException)
+        catch (Exception stopped) when (stopped is SocketException || stopped is InvalidOperationException)
         {
-            // Stop() ends the accept loop.
+            // Stop() ends the accept loop, whether or not it is waiting in an accept.
         }
     }
 

@@ -171,9 +171,9 @@ public class MapTests : GameTest
         Assert.Equal("+" + gain, Text("map_1_2/PickUpIncoming/Incoming_Text"));
         Assert.Equal(Gold.ToString(), Text("CoinNum"));
         Assert.DoesNotContain(coins.GetComponentsInChildren<Transform>(), t => t.gameObject != coins);
-        // The pickup restarts the count: an at once second tap pays nothing.
+        // The pickup restarts the count: a second tap pays only the time since the first.
         TapOn("map_1_2/clinleft");
-        Assert.Equal(gold + gain, Gold);
+        Assert.InRange(Gold - (gold + gain), 0, (int)((DateTime.Now - tap).TotalSeconds * 4));
     }
 
     [Fact]
