@@ -393,8 +393,8 @@ public class TimeManageController : MonoBehaviour
 
     private void AddDayEvents(int _kind, string _ids, string _hours, int _count)
     {
-        List<string> ids = SplitList(_ids);
-        List<string> hours = SplitList(_hours);
+        List<string> ids = SingleInstance<BaseEmployerDataTool>.Instance.ParseStringData(_ids);
+        List<string> hours = SingleInstance<BaseEmployerDataTool>.Instance.ParseStringData(_hours);
         List<DayEvent> found = new List<DayEvent>();
         for (int i = 0; i < ids.Count && i < hours.Count; i++)
         {
@@ -411,19 +411,6 @@ public class TimeManageController : MonoBehaviour
                 dayEvents.Add(found[i]);
             }
         }
-    }
-
-    private List<string> SplitList(string _list)
-    {
-        List<string> items = new List<string>();
-        foreach (string item in (_list ?? "").Split(';'))
-        {
-            if (item.Trim().Length > 0)
-            {
-                items.Add(item.Trim());
-            }
-        }
-        return items;
     }
 
     private void FireEvent(DayEvent _event)
