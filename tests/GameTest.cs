@@ -52,6 +52,12 @@ public abstract class GameTest : IDisposable
 
     protected static GameObject Find(string nameOrPath) => StandIn.FindAny(nameOrPath);
 
+    protected static int Gold => TimeManageController.Instance.CurrentUserData.user_gold;
+
+    /// <summary>A tap on the map where that object is, through the SwipeHandler panel.</summary>
+    protected static void TapOnMap(GameObject target) =>
+        StandIn.Tap(Find("Canvas/SwipePanel"), Camera.main.WorldToScreenPoint(target.transform.position));
+
     protected static void Click(string nameOrPath)
     {
         GameObject target = Find(nameOrPath);

@@ -9,8 +9,6 @@ using Xunit;
 /// </summary>
 public class CompanyTests : GameTest
 {
-    static long Gold => TimeManageController.Instance.CurrentUserData.user_gold;
-
     static GameObject Hidden(string window, string name) =>
         Find(window).GetComponentsInChildren<Transform>(true).First(t => t.name == name).gameObject;
 

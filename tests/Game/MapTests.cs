@@ -55,16 +55,14 @@ public class MapTests : GameTest
         StandIn.RunFor(0.5f);
     }
 
-    /// <summary>A tap on the map where that object is, through the SwipeHandler panel.</summary>
+    /// <summary>A tap on the map where that object is, then half a second.</summary>
     protected static void TapOn(string nameOrPath)
     {
         GameObject target = Find(nameOrPath);
         Assert.True(target != null, "no active object " + nameOrPath);
-        StandIn.Tap(Find("Canvas/SwipePanel"), Camera.main.WorldToScreenPoint(target.transform.position));
+        TapOnMap(target);
         StandIn.RunFor(0.5f);
     }
-
-    static int Gold => TimeManageController.Instance.CurrentUserData.user_gold;
 
     [Fact]
     public void FacilitiesPanelUpgradesABuildingForItsPrice()

@@ -7,7 +7,6 @@ public class StaffTests : GameTest
 {
     const string Map = "GameWorldPrefabs/CommunityPrefab/Comm001";
 
-    long Gold => TimeManageController.Instance.CurrentUserData.user_gold;
 
     long Employees => SqlInt("select count(*) from user_employe");
 
@@ -243,11 +242,6 @@ public class StaffTests : GameTest
 
     /// <summary>The employees on the map (looked up without making one under the placeholder).</summary>
     static CitizenTinyGameRole[] Roles() => Find("bornpoint").GetComponentsInChildren<CitizenTinyGameRole>();
-
-    static void TapOnMap(GameObject target)
-    {
-        StandIn.Tap(Find("SwipePanel"), Camera.main.WorldToScreenPoint(target.transform.position));
-    }
 
     /// <summary>The start, the mini game's prefabs and 小王 on the cleaning department's first seat, then the login.</summary>
     CitizenTinyGameRole LoginWithAnEmployeeOnTheMap()

@@ -9,7 +9,6 @@ public class StoryTests : GameTest
 
     static void Wait(float seconds) => StandIn.RunFor(seconds);
 
-    static int Gold() => TimeManageController.Instance.CurrentUserData.user_gold;
 
     [Fact]
     public void NewGameWalksTheRookieGuideThroughItsReviewToTheMainWindow()
@@ -59,7 +58,7 @@ public class StoryTests : GameTest
         Wait(2 * GameHour);
         Assert.Equal("1", Text("Text_CountTips"));
         Assert.Equal(1, SqlInt("select count(*) from user_reviewevent where review_event_id = 100 and is_complete = 0"));
-        int gold = Gold();
+        int gold = Gold;
 
         Click("Button_MainStory");
         Assert.Equal(GameTimeState.GameTimePeause, TimeManageController.Instance.curTimeState);
@@ -79,10 +78,10 @@ public class StoryTests : GameTest
         Click("EndAllBtn");
         Assert.Equal("300", Text("ResultTxt"));
         Assert.Equal("没找到关键线索", Text("EndResultTitle2"));
-        Assert.Equal(gold + 300, Gold());
+        Assert.Equal(gold + 300, Gold);
         Click("OKbtn");
         Assert.Equal("600", Text("ResultTxt"));
-        Assert.Equal(gold + 600, Gold());
+        Assert.Equal(gold + 600, Gold);
         Click("Closebtn");
 
         Assert.Null(Find("ReviewUIWnd(Clone)"));
@@ -201,7 +200,7 @@ public class StoryTests : GameTest
         Assert.NotNull(citizen);
         Assert.Equal("200", citizen.transform.parent.GetComponent<CitizenRoleHandler>().GetEventId().ToString());
 
-        StandIn.Tap(Find("Canvas/SwipePanel"), Camera.main.WorldToScreenPoint(citizen.transform.position));
+        TapOnMap(citizen);
         Wait(0.5f);
         Assert.Equal("紧急事件发生！！！", Text("MainPanel/Text"));
         Click("MainPanel/okButton");
@@ -307,28 +306,11 @@ public class StoryTests : GameTest
         Assert.Equal(0, SqlInt("select count(*) from user_reviewevent where review_or_emergency = 1"));
     }
 
-    /// <summary>The three seats of each department in the main window's department panel, as its prefab holds them.</summary>
-    static void PlaceDepartmentSeats()
-    {
-        Transform departments = Resources.Load<GameObject>("UIPrefab/MainUIWnd").transform.Find("Department_panel/MenuBase/Image_BaseSheshiColorMask/Content");
-        foreach (string department in new[] { "DepartmentCell", "DepartmentCell_1" })
-        {
-            Transform seats = departments.Find(department + "/RoomGroup/PositionList");
-            for (int i = 0; i < 3; i++)
-            {
-                Transform seat = seats.GetChild(i);
-                seat.name = i == 0 ? "Position_Btn_Cell" : "Position_Btn_Cell_" + i;
-                seat.GetComponent<DepartmentChoseEmoployeCell>();
-            }
-        }
-    }
-
     [Fact]
     public void TheDepartmentGuideSeatsTheFirstEmployeeAndRestartsTheClock()
     {
         Start();
         PlaceEmergencyMap("Role_ZhaoXiaohu");
-        PlaceDepartmentSeats();
         PlayerPrefs.SetInt("department_rookie", 1);
         Sql("update user_rookie_guide set process = 28 where id = 1");
         Click("LoginBtn");
