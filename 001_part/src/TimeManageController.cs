@@ -348,7 +348,7 @@ public class TimeManageController : MonoBehaviour
     }
 
     /// <summary>
-    /// 18:00: the clock stops on the next day's first second, the map empties for the night and
+    /// 18:00: the clock stops on the next day's first second and reads 18:00, the map empties for the night and
     /// everyone is told which day ended.
     /// </summary>
     private void OnDayEnd()
@@ -368,6 +368,7 @@ public class TimeManageController : MonoBehaviour
         MainUIWnd mainUI = MainUI();
         if (mainUI != null)
         {
+            mainUI.RefreshClock(0, DayEndHour);
             mainUI.StartCoroutine(mainUI.OnSunSetTime());
         }
         onTimeStateChange?.Invoke(GameTimeState.OnDayEnd, DayEndHour, 0, endDay);

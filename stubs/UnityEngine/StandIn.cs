@@ -21,7 +21,8 @@ namespace UnityEngine
         static readonly Dictionary<(Type, string, int), MethodInfo> methods = new Dictionary<(Type, string, int), MethodInfo>();
         static int frame;
 
-        public static float FrameStep { get; set; } = 0.05f;
+        // Unity's usual 60 frames a second: the map's drag smooths by Time.deltaTime * 43, which needs frames under 1/43 s.
+        public static float FrameStep { get; set; } = 1f / 60;
 
         // Per-frame hooks of the package stand-ins (DOTween ...); they stay across Reset.
         public static event Action OnFrame;

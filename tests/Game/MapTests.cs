@@ -4,57 +4,11 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The map and its buildings (jobs J4-J9). The map prefab's content is placed as the map holds
-/// it: building n of village 1 tagged map_1_n with its ProductionUnitClickHandler, hit boxes, coin
-/// colliders and coin group, a locked building with its unlock mask; taps go through the
-/// SwipeHandler panel.
+/// The map and its buildings (jobs J4-J9), as the start gives the map prefab its content; taps go
+/// through the SwipeHandler panel.
 /// </summary>
 public class MapTests : GameTest
 {
-    static Vector3 Spot(int building) => new Vector3(4f * (building - 4), 0, 0);
-
-    static GameObject Child(GameObject parent, string name, Vector3 offset)
-    {
-        var child = new GameObject(name);
-        child.transform.SetParent(parent.transform, false);
-        child.transform.position = parent.transform.position + offset;
-        return child;
-    }
-
-    /// <summary>Login past the guide, then the map's buildings 1..7 in order, as Comm001 holds them.</summary>
-    protected void LoginWithMap()
-    {
-        Login();
-        GameObject map = Find("Comm001(Clone)");
-        map.AddComponent<PolygonCollider2D>().points = new[] { new Vector2(-20, -20), new Vector2(20, -20), new Vector2(20, 20), new Vector2(-20, 20) };
-        map.AddComponent<Community1Controller>();
-        for (int n = 1; n <= 7; n++)
-        {
-            var building = Child(map, "map_1_" + n, Spot(n));
-            building.tag = "map_1_" + n;
-            var coins = Child(building, "coinGroup", Vector3.zero);
-            for (int c = 0; c < 3; c++) Child(coins, "coin", new Vector3(c - 1, 1, 0)).SetActive(false);
-            Child(building, "build_hitbox", Vector3.zero).AddComponent<PolygonCollider2D>();
-            Child(building, "build_hitbox_ToUIPage", Vector3.zero).AddComponent<PolygonCollider2D>();
-            Child(building, "clinleft", new Vector3(-1, 1, 0)).AddComponent<PolygonCollider2D>();
-            Child(building, "coinright", new Vector3(1, 1, 0)).AddComponent<PolygonCollider2D>();
-            Child(building, "coinbottom", new Vector3(0, -1, 0)).AddComponent<PolygonCollider2D>();
-            if (SqlInt("select level from user_produtionunit where commmunity_build_num = " + n) == 0)
-            {
-                // A locked building carries its unlock mask; the handler's building is three parents up.
-                var mask = Child(building, "UnLockMask", Vector3.zero);
-                mask.AddComponent<UnLockBuildMaskController>().BuildId = n;
-                var hitbox = Child(Child(mask, "mask", Vector3.zero), "unlock_hitbox", new Vector3(0, 1.2f, 0));
-                hitbox.AddComponent<PolygonCollider2D>();
-                hitbox.AddComponent<UnLockMaskHandler>().unlockmaskController = mask.GetComponent<UnLockBuildMaskController>();
-            }
-            var handler = building.AddComponent<ProductionUnitClickHandler>();
-            handler.communit_Id = 1;
-            handler.commmunit_build_num = n;
-        }
-        StandIn.RunFor(0.5f);
-    }
-
     /// <summary>A tap on the map where that object is, then half a second.</summary>
     protected static void TapOn(string nameOrPath)
     {
@@ -67,7 +21,7 @@ public class MapTests : GameTest
     [Fact]
     public void FacilitiesPanelUpgradesABuildingForItsPrice()
     {
-        LoginWithMap();
+        Login();
         // A tap on a running building opens the panel on it, the camera over it.
         TapOn("map_1_2/build_hitbox_ToUIPage");
         Assert.Equal((2.05, 1.18), (Math.Round(Camera.main.transform.position.x, 2), Math.Round(Camera.main.transform.position.y, 2)));
@@ -84,6 +38,7 @@ public class MapTests : GameTest
         Click("BuildLevelupBtn");
 
         Assert.Equal(200, Gold);
+        Assert.True(Find("BuildLevelupBtn").GetComponent<UnityEngine.UI.Button>().interactable);
         Assert.Equal(2, SqlInt("select level from user_produtionunit where community_num = 1 and commmunity_build_num = 1"));
         Assert.Equal("2", Text("curLv"));
         Assert.Equal("等级2", Text("map_1_1/build_name/build_Level"));
@@ -102,7 +57,7 @@ public class MapTests : GameTest
         // Level 3 is special: its checkpoint asks for company level 2, and it costs 800.
         Sql("update User set user_gold = 100 where id = 1");
         Sql("update user_produtionunit set level = 2 where commmunity_build_num = 1");
-        LoginWithMap();
+        Login();
         Click("OpenSheshi");
         StandIn.RunFor(1f);
 
@@ -121,7 +76,7 @@ public class MapTests : GameTest
     [Fact]
     public void DraggingTheMapMovesTheCameraWithinItsEdgesAndTheVillageButtonsMoveIt()
     {
-        LoginWithMap();
+        Login();
         Transform camera = Camera.main.transform;
         GameObject panel = Find("Canvas/SwipePanel");
         Vector2 from = Camera.main.WorldToScreenPoint(new Vector3(0, 5, 0));
@@ -152,7 +107,7 @@ public class MapTests : GameTest
         // Level 4 of the clinic makes 4 gold a second, by the device's clock.
         Sql("update user_produtionunit set level = 4 where commmunity_build_num = 2");
         DateTime before = DateTime.Now;
-        LoginWithMap();
+        Login();
         DateTime placed = DateTime.Now;
         Thread.Sleep(1600);
         StandIn.RunFor(8f);
@@ -177,7 +132,7 @@ public class MapTests : GameTest
     [Fact]
     public void ALockedBuildingIsUnlockedForItsPriceFromItsMask()
     {
-        LoginWithMap();
+        Login();
         Assert.Null(Find("map_1_3/build_name"));
 
         TapOn("map_1_3/UnLockMask/mask/unlock_hitbox");
@@ -189,6 +144,21 @@ public class MapTests : GameTest
         Assert.Equal("等级1", Text("map_1_3/build_name/build_Level"));
         Assert.Equal("小卖部", Text("map_1_3/build_name"));
         Assert.Null(Find("MessageBox(Clone)"));
+        // The mask goes with the lock: the building can't be bought again.
+        Assert.Null(Find("map_1_3/UnLockMask"));
+    }
+
+    [Fact]
+    public void UnlockingTheOfficeBuildingOpensTheDepartmentGuide()
+    {
+        Login();
+
+        TapOn("map_1_4/UnLockMask/mask/unlock_hitbox");
+        Click("MessageBox(Clone)/MainPanel/okButton");
+
+        Assert.Equal(100, Gold);
+        Assert.Equal(1, PlayerPrefs.GetInt("department_rookie"));
+        Assert.Equal(Sql("select conversation from base_department_rookie_guide where id = 1"), Text("Conver_Label"));
     }
 
     [Fact]
@@ -197,7 +167,7 @@ public class MapTests : GameTest
         Start();
         // The clinic's repair event is due at 9:00; the game stands a second before it.
         Sql("update User set user_seconds = 149 where id = 1");
-        LoginWithMap();
+        Login();
         Assert.Null(Find("map_1_2/stop_product"));
 
         StandIn.RunFor(2f);
@@ -212,7 +182,7 @@ public class MapTests : GameTest
     {
         Start();
         Sql("update user_produtionunit set build_state = 2, fix_event_id = 1 where commmunity_build_num = 2");
-        LoginWithMap();
+        Login();
         Assert.NotNull(Find("map_1_2/stop_product"));
 
         TapOn("map_1_2/build_hitbox");
@@ -244,7 +214,7 @@ public class MapTests : GameTest
     {
         Start();
         Sql("update user_produtionunit set build_state = 2, fix_event_id = 1 where commmunity_build_num = 2");
-        LoginWithMap();
+        Login();
         TapOn("map_1_2/build_hitbox");
         Click("YiJianButton");
         Click("StartFixBtn");
@@ -254,7 +224,7 @@ public class MapTests : GameTest
         Assert.Equal(3, SqlInt("select build_state from user_produtionunit where commmunity_build_num = 2"));
         Assert.Equal(50, SqlInt("select fix_time from user_produtionunit where commmunity_build_num = 2"));
         StandIn.Reset(Save, System.IO.Path.Combine(AppContext.BaseDirectory, "StreamingAssets"));
-        LoginWithMap();
+        Login();
         // 20 of the 50 seconds were done: the bar goes on from there.
         Assert.StartsWith("0分2", Text("map_1_2/FixBarBase/Text_Time"));
 
@@ -269,7 +239,7 @@ public class MapTests : GameTest
         Start();
         Sql("update User set user_gold = 1000, user_level = 2 where id = 1");
         Sql("update user_produtionunit set level = 2 where commmunity_build_num = 1");
-        LoginWithMap();
+        Login();
         Assert.Null(Find("bg_02/Map02(Clone)"));
         Click("OpenSheshi");
         StandIn.RunFor(1f);

@@ -5,9 +5,6 @@ using Xunit;
 /// <summary>The staff jobs: hire, refresh the candidates, unlock a slot, level up, fire, department seats, the map mini game.</summary>
 public class StaffTests : GameTest
 {
-    const string Map = "GameWorldPrefabs/CommunityPrefab/Comm001";
-
-
     long Employees => SqlInt("select count(*) from user_employe");
 
     /// <summary>The hiring window from the staff panel's empty slot.</summary>
@@ -89,6 +86,12 @@ public class StaffTests : GameTest
         Assert.Equal(4, SqlInt("select b.employ_rating from user_employe_hireui h join base_employe b on b.id = h.eid where h.id = 1"));
         Assert.Equal(Sql("select b.employ_name from user_employe_hireui h join base_employe b on b.id = h.eid where h.id = 1"), Text("name_1"));
         Assert.Equal(0, PlayerPrefs.GetInt("ADCount"));
+
+        // Once a day: the next visit offers only the paid refresh.
+        Click("Closebtn");
+        Click("zhaopinCell(Clone)");
+        Assert.Null(Find("refreshbtn_free"));
+        Assert.NotNull(Find("refreshbtn"));
     }
 
     [Fact]
@@ -214,40 +217,13 @@ public class StaffTests : GameTest
         Assert.NotNull(Find("Department_EmployeePickWin(Clone)"));
     }
 
-    /// <summary>
-    /// The map prefab's two cleaning collect points, 10 units right and left of the spawn point,
-    /// their markers hidden until the event center opens them; and the employee prefab with its
-    /// spine and tap box.
-    /// </summary>
-    static void PlaceMiniGame()
-    {
-        foreach (int x in new[] { 10, -10 })
-        {
-            Transform point = Resources.Load<GameObject>(Map).transform.Find(x > 0 ? "CollectPoint_clean" : "CollectPoint_clean_1");
-            point.tag = "CollectPoint";
-            point.localPosition = new Vector3(x, 0, 0);
-            point.GetChild(0).gameObject.SetActive(false);
-            CollectTinyGamePoint collect = point.gameObject.AddComponent<CollectTinyGamePoint>();
-            collect.pointEventType = TinyGameEventType.cleaning;
-            collect.prefabName = "MapFixClean";
-        }
-
-        GameObject role = Resources.Load<GameObject>("SpineAssets/TinyGameEmployeModel");
-        role.AddComponent<AIPath>().maxSpeed = 2.5f;
-        role.AddComponent<AIDestinationSetter>();
-        role.transform.GetChild(0).name = "Spine";
-        role.transform.Find("TinyGameHitBox").gameObject.AddComponent<PolygonCollider2D>();
-        role.AddComponent<CitizenTinyGameRole>();
-    }
-
     /// <summary>The employees on the map (looked up without making one under the placeholder).</summary>
     static CitizenTinyGameRole[] Roles() => Find("bornpoint").GetComponentsInChildren<CitizenTinyGameRole>();
 
-    /// <summary>The start, the mini game's prefabs and 小王 on the cleaning department's first seat, then the login.</summary>
+    /// <summary>The start, 小王 on the cleaning department's first seat, then the login.</summary>
     CitizenTinyGameRole LoginWithAnEmployeeOnTheMap()
     {
         Start();
-        PlaceMiniGame();
         Sql("insert into user_mapmission_record (map_mission_type, prefab_anim_name, user_employe_name, lanwei, user_employe_id) values (1, 'worker_01', '小王', 10, 1)");
         Login();
         return Assert.Single(Roles());

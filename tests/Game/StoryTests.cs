@@ -90,26 +90,9 @@ public class StoryTests : GameTest
         Assert.Equal(GameTimeState.OnNormal, TimeManageController.Instance.curTimeState);
     }
 
-    /// <summary>The role prefab's highlight point, as the prefab holds it: a clickable polygon under it.</summary>
-    static GameObject PlaceHighPoint(string rolePrefab, Vector3 at)
-    {
-        GameObject role = Resources.Load<GameObject>("ReviewModel/" + rolePrefab);
-        var point = new GameObject("high_point_1");
-        point.transform.SetParent(role.transform, false);
-        point.transform.localPosition = at;
-        StandIn.MarkPlaceholder(point);
-        var button = new GameObject("hlp_btn");
-        button.transform.SetParent(point.transform, false);
-        button.AddComponent<PolygonCollider2DRaycaster>();
-        button.AddComponent<HighLightBtnController>().hiddingOBJ = new System.Collections.Generic.List<GameObject>();
-        point.AddComponent<HighLightPointModel>();
-        return point;
-    }
-
     [Fact]
     public void AClueHiddenInTheSceneIsFoundWithTheMagnifierAndTakesTheRightEnding()
     {
-        PlaceHighPoint("Role_WangDaye", new Vector3(3, 2, 0));
         Login();
         Wait(2 * GameHour);
         Click("Button_MainStory");
@@ -143,6 +126,7 @@ public class StoryTests : GameTest
         Assert.Equal(GameTimeState.OnDayEnd, clock.curTimeState);
         Assert.Equal(2, clock.GetCurrentGtDay());
         Assert.Equal("2", Text("gday_text"));
+        Assert.Equal(("18", "00"), (Text("ghour_text"), Text("gmin_text")));
         Assert.NotNull(Find("DayEndingNoteWin(Clone)"));
         Assert.Null(Find("DayEndWin(Clone)"));
 
@@ -174,24 +158,10 @@ public class StoryTests : GameTest
         Assert.True(clock.GetCurrentSec() > seconds);
     }
 
-    /// <summary>
-    /// The map prefab's content that an emergency needs (the start gives the map its controller):
-    /// the emergency citizen's hit box in the role prefab.
-    /// </summary>
-    static GameObject PlaceEmergencyMap(string rolePrefab)
-    {
-        GameObject role = Resources.Load<GameObject>("GameWorldPrefabs/CommunityPrefab/CitizenRolePrefab/" + rolePrefab);
-        var hitBox = new GameObject("citizen_role");
-        hitBox.transform.SetParent(role.transform, false);
-        hitBox.AddComponent<PolygonCollider2D>();
-        return role;
-    }
-
     [Fact]
     public void AnEmergencyPutsItsCitizenOnTheMapWhoseTapOpensItsStory()
     {
         Start();
-        PlaceEmergencyMap("Role_ZhaoXiaohu");
         Sql("update user_rookie_guide set process = 28 where id = 1");
         Click("LoginBtn");
         Wait(4 * GameHour);
@@ -310,7 +280,6 @@ public class StoryTests : GameTest
     public void TheDepartmentGuideSeatsTheFirstEmployeeAndRestartsTheClock()
     {
         Start();
-        PlaceEmergencyMap("Role_ZhaoXiaohu");
         PlayerPrefs.SetInt("department_rookie", 1);
         Sql("update user_rookie_guide set process = 28 where id = 1");
         Click("LoginBtn");
