@@ -120,8 +120,9 @@ public static class GameScene
         foreach (string role in new[] { "Role_WangDaye", "Role_ZhaoXiaohu" })
         {
             Transform point = Place(Resources.Load<GameObject>("ReviewModel/" + role).transform, "high_point_1", 3, 2, false);
-            point.Find("hlp_btn").gameObject.GetComponent<PolygonCollider2DRaycaster>();
-            point.Find("hlp_btn").gameObject.GetComponent<HighLightBtnController>();
+            GameObject button = point.Find("hlp_btn").gameObject;
+            button.GetComponent<PolygonCollider2DRaycaster>();
+            button.GetComponent<HighLightBtnController>();
             point.gameObject.GetComponent<HighLightPointModel>();
         }
 

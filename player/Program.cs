@@ -64,13 +64,14 @@ public static class Program
                     Console.WriteLine("no active object " + (target == null ? words[1] : words[2]));
                     continue;
                 }
+                GameObject panel = GameObject.Find("Canvas/SwipePanel");
                 if (words[0] == "tap")
                 {
-                    StandIn.Tap(GameObject.Find("Canvas/SwipePanel"), ScreenPoint(target));
+                    StandIn.Tap(panel, ScreenPoint(target));
                 }
                 else if (words[0] == "drag")
                 {
-                    GameObject pressed = OnCanvas(target) ? target : GameObject.Find("Canvas/SwipePanel");
+                    GameObject pressed = OnCanvas(target) ? target : panel;
                     Vector2 from = ScreenPoint(target), at = ScreenPoint(to);
                     StandIn.PointerDown(pressed, from);
                     StandIn.RunFor(SettleSeconds);
