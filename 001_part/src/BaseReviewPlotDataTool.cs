@@ -35,8 +35,8 @@ public class BaseReviewPlotDataTool : SingleInstance<BaseReviewPlotDataTool>
     public BaseReviewPlotDAO FindByEventId(int _eventID)
     {
         sql = string.Format("SELECT * FROM base_review_plot WHERE event_id = {0};", _eventID);
-        // brp stays null when no row matches, and the parse calls below would then throw on brp's
-        // fields.
+        // brp stays null when no row matches, and an empty result is then returned without
+        // parsing.
         BaseReviewPlotDAO to = new BaseReviewPlotDAO();
         BaseReviewPlot brp = null;
         using (DatabaseManager dbm = new DatabaseManager())
@@ -51,6 +51,8 @@ public class BaseReviewPlotDataTool : SingleInstance<BaseReviewPlotDataTool>
         }
 
         to.baseReviewPlot = brp;
+        if (brp == null)
+            return to;
         // Each parser turns its empty field into an empty or default value, so a scene may leave
         // any of these columns blank.
         to.functionVisibleBtn = ParseFunctionVisibleBtnData(brp.function_visible_btn);
