@@ -168,8 +168,9 @@ public class CitizenDetailUIWnd : BaseUI
             if (_userDao.current_favorability >= 300 && _lxxOpenValue == 1)
             {
                 Debug.Log("刘夏夏");
-                // When both blocks match, the same listener is added twice, so one click runs
-                // OpenLiuxiaxia twice.
+                // When both blocks match, the listener from the first block is removed before
+                // adding it here, so one click runs OpenLiuxiaxia once.
+                special_btn_1.GetComponent<Button>().onClick.RemoveListener(OpenLiuxiaxia);
                 special_btn_1.GetComponent<Button>().onClick.AddListener(OpenLiuxiaxia);
                 special_btn_1.transform.Find("lock").gameObject.SetActive(false);
                 special_btn_1.transform.Find("unlcok").gameObject.SetActive(false);
@@ -196,6 +197,7 @@ public class CitizenDetailUIWnd : BaseUI
             if (_userDao.current_favorability >= 300 && _smOpenValue == 1)
             {
                 Debug.Log("书茉");
+                special_btn_1.GetComponent<Button>().onClick.RemoveListener(OpenShuMo);
                 special_btn_1.GetComponent<Button>().onClick.AddListener(OpenShuMo);
                 special_btn_1.transform.Find("lock").gameObject.SetActive(false);
                 special_btn_1.transform.Find("unlcok").gameObject.SetActive(false);
