@@ -35,8 +35,9 @@ public class CitizenFavorIndexCell : MonoBehaviour
         {
             Debug.Log(string.Format("if.0:_current_companyex:{0}", _current_companyex));
             Countbase.transform.Find("companyex").GetComponent<TextMeshProUGUI>().text = _comEx;
-            // The listener is added on every InitData call with flag 0. Calling it twice fires
-            // favorClick twice per click.
+            // The listener is replaced on every InitData call with flag 0, so favorClick fires
+            // once per click.
+            favor_btn.onClick.RemoveListener(onFavorClick);
             favor_btn.onClick.AddListener(onFavorClick);
 
         }
