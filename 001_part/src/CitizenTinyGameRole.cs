@@ -247,6 +247,7 @@ public class CitizenTinyGameRole : MonoBehaviour
             EventCenter.FinishMission(collectTGP);
             _aiTarget.target = null;
             isFromSlowDown = false;
+            currentRoleState = TinyGameRoleState.idle;
             // Requests the next point of the same type. InitData also stops the arrival routine
             // still waiting on this task.
             InitData(_currentEventType, _prefabName);
@@ -486,6 +487,7 @@ public class CitizenTinyGameRole : MonoBehaviour
         }
         _aiTarget.target = null;
         isFromSlowDown = false;
+        currentRoleState = TinyGameRoleState.idle;
         InitData(_currentEventType, _prefabName);
     }
     
