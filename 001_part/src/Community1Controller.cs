@@ -178,7 +178,7 @@ public class Community1Controller : MonoBehaviour
         }
         if (_isSliding)
         {
-            Vector3 t_swipeVec = Camera.main.ScreenToWorldPoint(Input.mousePosition) - _startTouchPos;
+            Vector3 t_swipeVec = Camera.main.ScreenToWorldPoint(Input.mousePosition) - (Camera.main.transform.position - _startPos) - _startTouchPos;
 
             // Inverted so the map follows the finger: dragging right moves the camera left.
             t_swipeVec.x = -t_swipeVec.x;

@@ -81,6 +81,17 @@ public class MapTests : GameTest
         GameObject panel = Find("Canvas/SwipePanel");
         Vector2 from = Camera.main.WorldToScreenPoint(new Vector3(0, 5, 0));
 
+        // A short drag moves the camera as far as the finger went, the other way.
+        Vector3 start = camera.position;
+        Vector2 left = new Vector2(from.x - 100, from.y);
+        float finger = Camera.main.ScreenToWorldPoint(left).x - Camera.main.ScreenToWorldPoint(from).x;
+        StandIn.PointerDown(panel, from);
+        StandIn.Drag(panel, left);
+        StandIn.RunFor(0.5f);
+        Assert.Equal(start.x - finger, camera.position.x, 3);
+        StandIn.PointerUp(panel, left);
+        StandIn.RunFrames(2);
+
         StandIn.PointerDown(panel, from);
         StandIn.Drag(panel, new Vector2(from.x - 2000, from.y - 2000));
         StandIn.RunFor(0.5f);
