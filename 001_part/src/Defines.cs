@@ -159,7 +159,7 @@ public class Defines  {
 		if(message==null||message==string.Empty){
 			return message;
 		}
-		return null;
+		return message;
 	}
 
 
