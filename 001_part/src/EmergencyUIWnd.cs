@@ -620,12 +620,12 @@ public class EmergencyUIWnd : BaseUI
                                 GameObject loadObj_sub_point = GameObject.Instantiate(Resources.Load<GameObject>("UIPrefab/PrefabComponents/favoraty_sub_effect_point"));
                                 loadObj_sub_point.transform.SetParent(favorat.transform, false);
                                 int tmpResidentId = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentId);
-                                // The sign is stripped, so the number shown and passed on is the
-                                // magnitude. Example: "-15" gives 15 and the label "好感度-15".
+                                // The sign is stripped, so the number shown is the magnitude and the
+                                // update gets its negative. Example: "-15" gives 15 and the label "好感度-15".
                                 int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange.TrimStart('-'));
                                 loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                 loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                                TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                                TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
 
                             }
                             if (ResidentAffectionChangeSym.Equals("+"))
@@ -639,7 +639,7 @@ public class EmergencyUIWnd : BaseUI
                                 TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
                             }
                         }
-                        if (_affectChangeNum == 2)
+                        if (_affectChangeNum == 2 && (j == 0 || baseReviewDao.btnRewardDatas[0].ResidentId.Equals("99999")))
                         {
 
                             GameObject favorat = GetTransform(role_pos_M.transform, "favorat_1").gameObject;
@@ -653,7 +653,7 @@ public class EmergencyUIWnd : BaseUI
                                 int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange.TrimStart('-'));
                                 loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                 loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                                TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                                TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
 
                             }
                             if (ResidentAffectionChangeSym.Equals("+"))
@@ -679,7 +679,7 @@ public class EmergencyUIWnd : BaseUI
                                     int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[index].ResidentAffectionChange.TrimStart('-'));
                                     loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                     loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                                    TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                                    TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
 
                                 }
                                 if (baseReviewDao.btnRewardDatas[index].ResidentAffectionChange[0].ToString().Equals("+"))
@@ -810,7 +810,7 @@ public class EmergencyUIWnd : BaseUI
                                 int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange.TrimStart('-'));
                                 loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                 loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                                TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                                TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
                             }
                             if (ResidentAffectionChangeSym.Equals("+"))
                             {
@@ -824,7 +824,7 @@ public class EmergencyUIWnd : BaseUI
                             }
 
                         }
-                        if (_affectChangeNum == 2)
+                        if (_affectChangeNum == 2 && (j == 0 || baseReviewDao.btnRewardDatas[0].ResidentId.Equals("99999")))
                         {
                             GameObject favorat = GetTransform(role_pos_M.transform, "favorat_1").gameObject;
                             string ResidentAffectionChangeSym = baseReviewDao.btnRewardDatas[j].ResidentAffectionChange[0].ToString();
@@ -837,7 +837,7 @@ public class EmergencyUIWnd : BaseUI
                                 int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange.TrimStart('-'));
                                 loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                 loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                                TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                                TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
                             }
                             if (ResidentAffectionChangeSym.Equals("+"))
                             {
@@ -862,7 +862,7 @@ public class EmergencyUIWnd : BaseUI
                                     int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[index].ResidentAffectionChange.TrimStart('-'));
                                     loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                     loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                                    TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                                    TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
 
                                 }
                                 if (baseReviewDao.btnRewardDatas[index].ResidentAffectionChange[0].ToString().Equals("+"))
@@ -1132,7 +1132,7 @@ public class EmergencyUIWnd : BaseUI
         // event, not to the one clicked.
         InitData(int.Parse(_eventId));
         //统计左右选项
-        if (baseReviewDao.btnRewardDatas != null && baseReviewDao.btnRewardDatas.Count > 0)
+        if (baseReviewDao.baseReviewPlot.conversion_type != 1 && baseReviewDao.baseReviewPlot.conversion_type != 7 && baseReviewDao.btnRewardDatas != null && baseReviewDao.btnRewardDatas.Count > 0)
         {
             for (int j = 0; j < baseReviewDao.btnRewardDatas.Count; j++)
             {
@@ -1142,13 +1142,16 @@ public class EmergencyUIWnd : BaseUI
                 {
                     TimeManageController.Instance.CurrentUserData.user_gold = TimeManageController.Instance.CurrentUserData.user_gold + int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange);
                 }
-                TimeManageController.Instance.UpdateUserCitizen(int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange), int.Parse(baseReviewDao.btnRewardDatas[j].ResidentId));
+                if (currentRoleArray.Count == 0 || baseReviewDao.btnRewardDatas.Count > 2)
+                {
+                    TimeManageController.Instance.UpdateUserCitizen(int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange), int.Parse(baseReviewDao.btnRewardDatas[j].ResidentId));
+                }
 
                 if (currentRoleArray.Count > 0)
                 {
                     FavorabilityEffectPoint[] tmpPoint = currentRoleArray[0].transform.GetComponentsInChildren<FavorabilityEffectPoint>();
                 }
-                else
+                if (currentRoleArray.Count > 0)
                 {
                     int _affectChangeNum = baseReviewDao.btnRewardDatas.Count;
                     if (_affectChangeNum == 1)
@@ -1165,7 +1168,7 @@ public class EmergencyUIWnd : BaseUI
                             int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange.TrimStart('-'));
                             loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                             loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                            TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                            TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
                         }
                         if (ResidentAffectionChangeSym.Equals("+"))
                         {
@@ -1179,7 +1182,7 @@ public class EmergencyUIWnd : BaseUI
                         }
 
                     }
-                    if (_affectChangeNum == 2)
+                    if (_affectChangeNum == 2 && j == 0)
                     {
                         GameObject favorat = currentRoleArray[0].transform.Find("favorat_1").gameObject;
 
@@ -1193,7 +1196,7 @@ public class EmergencyUIWnd : BaseUI
                             int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange.TrimStart('-'));
                             loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                             loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                            TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                            TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
                         }
                         if (ResidentAffectionChangeSym.Equals("+"))
                         {
@@ -1218,7 +1221,7 @@ public class EmergencyUIWnd : BaseUI
                                 int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[index].ResidentAffectionChange.TrimStart('-'));
                                 loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                 loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                                TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                                TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
 
                             }
                             if (baseReviewDao.btnRewardDatas[index].ResidentAffectionChange[0].ToString().Equals("+"))
@@ -1249,7 +1252,7 @@ public class EmergencyUIWnd : BaseUI
         InitData(int.Parse(_eventId));
 
         //统计左右选项
-        if (baseReviewDao.btnRewardDatas != null && baseReviewDao.btnRewardDatas.Count > 0)
+        if (baseReviewDao.baseReviewPlot.conversion_type != 1 && baseReviewDao.baseReviewPlot.conversion_type != 7 && baseReviewDao.btnRewardDatas != null && baseReviewDao.btnRewardDatas.Count > 0)
         {
             for (int j = 0; j < baseReviewDao.btnRewardDatas.Count; j++)
             {
@@ -1258,6 +1261,10 @@ public class EmergencyUIWnd : BaseUI
                 if (baseReviewDao.btnRewardDatas[j].ResidentId.Equals("99999"))
                 {
                     TimeManageController.Instance.CurrentUserData.user_gold = TimeManageController.Instance.CurrentUserData.user_gold + int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange);
+                }
+                else if (currentRoleArray.Count == 0)
+                {
+                    TimeManageController.Instance.UpdateUserCitizen(int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange), int.Parse(baseReviewDao.btnRewardDatas[j].ResidentId));
                 }
                 else
                 {
@@ -1276,7 +1283,7 @@ public class EmergencyUIWnd : BaseUI
                             int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange.TrimStart('-'));
                             loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                             loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                            TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                            TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
 
                         }
                         if (ResidentAffectionChangeSym.Equals("+"))
@@ -1291,7 +1298,7 @@ public class EmergencyUIWnd : BaseUI
                         }
 
                     }
-                    if (_affectChangeNum == 2)
+                    if (_affectChangeNum == 2 && (j == 0 || baseReviewDao.btnRewardDatas[0].ResidentId.Equals("99999")))
                     {
                         GameObject favorat = currentRoleArray[0].transform.Find("favorat_1").gameObject;
 
@@ -1305,7 +1312,7 @@ public class EmergencyUIWnd : BaseUI
                             int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[j].ResidentAffectionChange.TrimStart('-'));
                             loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                             loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                            TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                            TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
 
                         }
                         if (ResidentAffectionChangeSym.Equals("+"))
@@ -1331,7 +1338,7 @@ public class EmergencyUIWnd : BaseUI
                                 int tmpResisentAffectionNum = int.Parse(baseReviewDao.btnRewardDatas[index].ResidentAffectionChange.TrimStart('-'));
                                 loadObj_sub_point.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                 loadObj_sub_point.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text = $"好感度-{tmpResisentAffectionNum}";
-                                TimeManageController.Instance.UpdateUserCitizen(tmpResisentAffectionNum, tmpResidentId);
+                                TimeManageController.Instance.UpdateUserCitizen(-tmpResisentAffectionNum, tmpResidentId);
 
                             }
                             if (baseReviewDao.btnRewardDatas[index].ResidentAffectionChange[0].ToString().Equals("+"))
@@ -1393,9 +1400,9 @@ public class EmergencyUIWnd : BaseUI
             ConversationPanel.SetActive(false);
         }
         ClearingGroup.SetActive(true);
-        // The end event's own reward rows are appended before the totals are computed, so they are
-        // counted too.
-        if (baseReviewDao.btnRewardDatas != null && baseReviewDao.btnRewardDatas.Count > 0)
+        // The end event's own reward rows are appended before the totals are computed, unless
+        // GameObjectInit already recorded them for a type 7 event.
+        if (baseReviewDao.baseReviewPlot.conversion_type != 7 && baseReviewDao.btnRewardDatas != null && baseReviewDao.btnRewardDatas.Count > 0)
         {
             for (int j = 0; j < baseReviewDao.btnRewardDatas.Count; j++)
             {
@@ -1439,9 +1446,9 @@ public class EmergencyUIWnd : BaseUI
             {
                 for (int j = 0; j < LevelTotalReward.Count; j++)
                 {
-                    // Only rows starting with '+' count toward the gain; losses are not subtracted
-                    // here.
-                    if (LevelTotalReward[j].ResidentAffectionChange[0].ToString().Equals("+"))
+                    // Only this resident's rows starting with '+' count toward the gain; losses are
+                    // not subtracted here.
+                    if (LevelTotalReward[j].ResidentId.Equals(baseReviewDao.endPointData.endRole) && LevelTotalReward[j].ResidentAffectionChange[0].ToString().Equals("+"))
                     {
                         int tmpResisentAffectionNum = int.Parse(LevelTotalReward[j].ResidentAffectionChange.TrimStart('+'));
                         tmpAdd += tmpResisentAffectionNum;
@@ -1488,9 +1495,10 @@ public class EmergencyUIWnd : BaseUI
 
             if (LevelTotalReward.Count > 0)
             {
+                tmpAdd = 0;
                 for (int j = 0; j < LevelTotalReward.Count; j++)
                 {
-                    if (LevelTotalReward[j].ResidentAffectionChange[0].ToString().Equals("+"))
+                    if (LevelTotalReward[j].ResidentId.Equals(baseReviewDao.endPointData.endArtTxt) && LevelTotalReward[j].ResidentAffectionChange[0].ToString().Equals("+"))
                     {
                         int tmpResisentAffectionNum = int.Parse(LevelTotalReward[j].ResidentAffectionChange.TrimStart('+'));
                         tmpAdd += tmpResisentAffectionNum;
@@ -1665,7 +1673,7 @@ public class EmergencyUIWnd : BaseUI
                 Destroy(Player_Conv_GO);
             }
 
-            if (disappearConStep.whichrole.Equals("N") && Player_Conv_GO != null)
+            if (disappearConStep.whichrole.Equals("N") && NPC_Conv_GO != null)
             {
                 Destroy(NPC_Conv_GO);
             }
@@ -1680,7 +1688,7 @@ public class EmergencyUIWnd : BaseUI
         {
             // lastReviewDao must already point at the previous event here, which is why the click
             // handlers assign it before calling InitData.
-            if (Player_Conv_GO != null && lastReviewDao != null && lastReviewDao.conversionData.ConverRole.Equals("P"))
+            if (Player_Conv_GO != null && lastReviewDao != null && lastReviewDao.conversionData.ConverRole != null && lastReviewDao.conversionData.ConverRole.Equals("P"))
             {
                 Player_Conv_GO.GetComponent<Image>().DOFade(0, 0.5f);
 
@@ -1692,11 +1700,14 @@ public class EmergencyUIWnd : BaseUI
                 Player_Conv_GO.transform.GetComponentInChildren<Text>().text = baseReviewDao.conversionData.Text;
 
             }
-            else if (Player_Conv_GO != null && lastReviewDao != null && lastReviewDao.conversionData.ConverRole.Equals("N"))
+            else if (Player_Conv_GO != null && lastReviewDao != null && lastReviewDao.conversionData.ConverRole != null && lastReviewDao.conversionData.ConverRole.Equals("N"))
             {
 
 
-                NPC_Conv_GO.gameObject.GetComponent<Animator>().SetTrigger("gray");
+                if (NPC_Conv_GO != null)
+                {
+                    NPC_Conv_GO.gameObject.GetComponent<Animator>().SetTrigger("gray");
+                }
                 Player_Conv_GO.gameObject.GetComponent<Animator>().SetTrigger("born");
                 Player_Conv_GO.transform.GetComponentInChildren<Text>().text = baseReviewDao.conversionData.Text;
 
@@ -1736,7 +1747,10 @@ public class EmergencyUIWnd : BaseUI
             {
 
 
-                Player_Conv_GO.gameObject.GetComponent<Animator>().SetTrigger("gray");
+                if (Player_Conv_GO != null)
+                {
+                    Player_Conv_GO.gameObject.GetComponent<Animator>().SetTrigger("gray");
+                }
                 NPC_Conv_GO.gameObject.GetComponent<Animator>().SetTrigger("born");
                 NPC_Conv_GO.transform.GetComponentInChildren<Text>().text = baseReviewDao.conversionData.Text;
 

@@ -182,6 +182,8 @@ public class StoryTests : GameTest
         Assert.Equal("纠纷解决了", Text("Text_Ending"));
         Assert.Equal("赵小虎", Text("point_citizen_cell/c_name"));
         string favorShown = Text("point_citizen_cell/FavorAddGroup/favor_count");
+        // The story's one reward is 20 gold, which gives 赵小虎 no affection.
+        Assert.Equal("+0", favorShown);
         Click("Closebtn");
 
         Assert.Null(Find("EmergencyUIWnd(Clone)"));
