@@ -119,8 +119,8 @@ public class EmployFireandLvupWnd : BaseUI {
         List<string> _bType = SingleInstance<BaseEmployerDataTool>.Instance.ParseStringData(baDao.special_type);
 
 
-        // Only the slots beyond the employee's own skill count are hidden. The three branches
-        // differ only in how many they hide, and a count of 0 or above 3 changes no slot.
+        // Only the slots beyond the employee's own skill count are hidden. The four branches
+        // differ only in how many they hide, and a count of 0 or above 4 changes no slot.
         if (_uType.Count == 1)    //特长类型1个
         {
             WorkerSkill2.SetActive(false);
@@ -141,6 +141,14 @@ public class EmployFireandLvupWnd : BaseUI {
             WorkerSkill3.SetActive(false);
             WorkerSkill4.SetActive(false);
 
+            int _objCount = DecideObjState(_bUnlocklvList, _ueDAO.employ_level);
+            for (int i = 0; i < _objCount; i++) {
+                ChangeObjActiveState(_spTypeImgList[i]);
+                ChangeSPTypeImg(_spTypeImgList[i], int.Parse(_bType[i]));
+            }
+        }
+        if (_uType.Count == 4)   // 特长类型4个
+        {
             int _objCount = DecideObjState(_bUnlocklvList, _ueDAO.employ_level);
             for (int i = 0; i < _objCount; i++) {
                 ChangeObjActiveState(_spTypeImgList[i]);
@@ -178,9 +186,9 @@ public class EmployFireandLvupWnd : BaseUI {
         // number of leading skill slots to show as open.
         int _count = 0;
         for (int i = 0; i < _baseList.Count; i++) {
-            // A slot unlocks only once the level is strictly above its threshold. With thresholds
-            // "1,5,10" at level 5, only the first counts, so this returns 1.
-            if (lv > int.Parse(_baseList[i])) {
+            // A slot unlocks once the level reaches its threshold. With thresholds
+            // "1,5,10" at level 5, the first two count, so this returns 2.
+            if (lv >= int.Parse(_baseList[i])) {
                 _count++;
             }
         }
