@@ -532,19 +532,41 @@ public class EventDispatchWnd : BaseUI
 
             _selectPanel.SetActive(false);
             _SelectArray.Remove(_disCellid);
-            // Cancelling starts from the last final time and adds back what the removed staff
-            // saved, so the time rises again without a full recalculation.
+            // Cancelling removes what the removed staff saved; in repair and upgrade modes the time
+            // is then recalculated from the base time and the remaining savings.
             float _Res = _finalRes;
             for (int i = 0; i < _resAddArray.Count; i++)
             {
                 if (_resAddArray[i].cellId == _disCellid)
                 {
                     _Res += _resAddArray[i].resTime;
-                    // After RemoveAt the next entry moves into index i and the loop then advances,
-                    // so when the same staff has adjacent entries the second one is skipped.
+                    // After RemoveAt the next entry moves into index i, so i is stepped back to
+                    // check that entry too.
                     _resAddArray.RemoveAt(i);
+                    i--;
                 }
 
+            }
+            if (witchUI == 1 || witchUI == 2)
+            {
+                float _left = 0;
+                for (int i = 0; i < _resAddArray.Count; i++)
+                {
+                    _left += _resAddArray[i].resTime;
+                }
+                if (witchUI == 1)
+                {
+                    _Res = bfDAO.fix_time - _left;
+                }
+                if (witchUI == 2)
+                {
+                    _Res = bpseDAO.baseProDao.levelup_time - _left;
+                }
+                BaseNumicalConfigDAO noticalBaseconfigdao = SingleInstance<BaseNumicalConfigDataTool>.Instance.FindById(1);
+                if (_Res <= noticalBaseconfigdao.base_limit_fix_small_num)
+                {
+                    _Res = noticalBaseconfigdao.base_limit_fix_small_num;
+                }
             }
             Debug.Log(string.Format("最终计算的时间:{0}", _Res));
             if (witchUI == 1)
