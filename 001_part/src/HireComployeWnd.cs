@@ -265,9 +265,9 @@ public class HireComployeWnd : BaseUI
 
     }
     /// <summary>
-    /// Shows up to three skill icons for candidate slot 1 and hides the rest; special_type is
+    /// Shows up to four skill icons for candidate slot 1 and hides the rest; special_type is
     /// parsed into a list of type ids that must be keys 1..4 of specTypeImgPath and bonusTypeText.
-    /// A count of 0 or above 3 leaves the skill panels as they were.
+    /// A count of 0 or above 4 leaves the skill panels as they were.
     /// </summary>
     private void ShowSpecialTypeP1()
     {
@@ -298,6 +298,17 @@ public class HireComployeWnd : BaseUI
             ChangeObjActiveState(RoleBGPanel_1.transform.Find(ws3Path).gameObject);
             ChangeSPTypeImg(RoleBGPanel_1.transform.Find(ws3Path).gameObject, int.Parse(_typeStr[2]));
             SetSkillPanelFalse(RoleBGPanel_1, ws4Path);
+        }
+        if (_typeStr.Count == 4)
+        {
+            ChangeObjActiveState(RoleBGPanel_1.transform.Find(ws1Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_1.transform.Find(ws1Path).gameObject, int.Parse(_typeStr[0]));
+            ChangeObjActiveState(RoleBGPanel_1.transform.Find(ws2Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_1.transform.Find(ws2Path).gameObject, int.Parse(_typeStr[1]));
+            ChangeObjActiveState(RoleBGPanel_1.transform.Find(ws3Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_1.transform.Find(ws3Path).gameObject, int.Parse(_typeStr[2]));
+            ChangeObjActiveState(RoleBGPanel_1.transform.Find(ws4Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_1.transform.Find(ws4Path).gameObject, int.Parse(_typeStr[3]));
         }
         // Hire-UI records use ids 1..3 for the three card slots; the stamp follows the stored
         // is_hired flag so it survives reopening the window.
@@ -344,6 +355,17 @@ public class HireComployeWnd : BaseUI
             ChangeSPTypeImg(RoleBGPanel_2.transform.Find(ws3Path).gameObject, int.Parse(_typeStr[2]));
             SetSkillPanelFalse(RoleBGPanel_2, ws4Path);
         }
+        if (_typeStr.Count == 4)
+        {
+            ChangeObjActiveState(RoleBGPanel_2.transform.Find(ws1Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_2.transform.Find(ws1Path).gameObject, int.Parse(_typeStr[0]));
+            ChangeObjActiveState(RoleBGPanel_2.transform.Find(ws2Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_2.transform.Find(ws2Path).gameObject, int.Parse(_typeStr[1]));
+            ChangeObjActiveState(RoleBGPanel_2.transform.Find(ws3Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_2.transform.Find(ws3Path).gameObject, int.Parse(_typeStr[2]));
+            ChangeObjActiveState(RoleBGPanel_2.transform.Find(ws4Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_2.transform.Find(ws4Path).gameObject, int.Parse(_typeStr[3]));
+        }
         UserEmployeHireUiDAO _employe = SingleInstance<UserEmployeHireUiDataTool>.Instance.FindById(2);
         if (_employe.is_hired == 1)
         {
@@ -387,6 +409,17 @@ public class HireComployeWnd : BaseUI
             ChangeObjActiveState(RoleBGPanel_3.transform.Find(ws3Path).gameObject);
             ChangeSPTypeImg(RoleBGPanel_3.transform.Find(ws3Path).gameObject, int.Parse(_typeStr[2]));
             SetSkillPanelFalse(RoleBGPanel_3, ws4Path);
+        }
+        if (_typeStr.Count == 4)
+        {
+            ChangeObjActiveState(RoleBGPanel_3.transform.Find(ws1Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_3.transform.Find(ws1Path).gameObject, int.Parse(_typeStr[0]));
+            ChangeObjActiveState(RoleBGPanel_3.transform.Find(ws2Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_3.transform.Find(ws2Path).gameObject, int.Parse(_typeStr[1]));
+            ChangeObjActiveState(RoleBGPanel_3.transform.Find(ws3Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_3.transform.Find(ws3Path).gameObject, int.Parse(_typeStr[2]));
+            ChangeObjActiveState(RoleBGPanel_3.transform.Find(ws4Path).gameObject);
+            ChangeSPTypeImg(RoleBGPanel_3.transform.Find(ws4Path).gameObject, int.Parse(_typeStr[3]));
         }
         UserEmployeHireUiDAO _employe = SingleInstance<UserEmployeHireUiDataTool>.Instance.FindById(3);
         if (_employe.is_hired == 1)
@@ -432,11 +465,15 @@ public class HireComployeWnd : BaseUI
     /// </summary>
     private void HireBtn1Click()
     {
+        if (HiredImg_1.gameObject.activeSelf)
+        {
+            return;
+        }
         BaseEmployerDAO _emloye = currentOrSaveArray[0];
         int _ifHire = _emloye.hire_money;
 
-        // The button is not disabled after hiring, so this same check is what stops a second hire
-        // once gold or slots run out.
+        // The button is not disabled after hiring; the hired stamp above stops hiring the same
+        // candidate twice, and this check stops a hire once gold or slots run out.
         if (TimeManageController.Instance.CurrentUserData.user_gold >= _ifHire && _EmployeCount < _employeNum)
         {
             UserEmployerDAO _addEmploye = new ();
@@ -481,6 +518,10 @@ public class HireComployeWnd : BaseUI
     /// </summary>
     private void HireBtn2Click()
     {
+        if (HiredImg_2.gameObject.activeSelf)
+        {
+            return;
+        }
         BaseEmployerDAO _emloye = currentOrSaveArray[1];
         int _ifHire = _emloye.hire_money;
 
@@ -526,6 +567,10 @@ public class HireComployeWnd : BaseUI
     /// </summary>
     private void HireBtn3Click()
     {
+        if (HiredImg_3.gameObject.activeSelf)
+        {
+            return;
+        }
         BaseEmployerDAO _emloye = currentOrSaveArray[2];
         int _ifHire = _emloye.hire_money;
 
@@ -869,6 +914,9 @@ public class HireComployeWnd : BaseUI
             RoleBGPanel_1.transform.Find(roleHeadIcon).GetComponent<Image>().sprite = Resources.Load<Sprite>(headIconPath + currentOrSaveArray[0].icon);
             RoleBGPanel_2.transform.Find(roleHeadIcon).GetComponent<Image>().sprite = Resources.Load<Sprite>(headIconPath + currentOrSaveArray[1].icon);
             RoleBGPanel_3.transform.Find(roleHeadIcon).GetComponent<Image>().sprite = Resources.Load<Sprite>(headIconPath + currentOrSaveArray[2].icon);
+            ShowSpecialTypeP1();
+            ShowSpecialTypeP2();
+            ShowSpecialTypeP3();
         }
         if (showListIndex.Length >= 2)
         {

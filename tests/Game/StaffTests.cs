@@ -20,6 +20,8 @@ public class StaffTests : GameTest
     [Fact]
     public void HiringTheFirstCandidateAddsHimToTheStaffForHisPrice()
     {
+        Start();
+        Sql("update User set user_gold = 5000 where id = 1");
         Login();
         OpenHiring();
         long eid = Candidate(1);
@@ -39,6 +41,10 @@ public class StaffTests : GameTest
         Assert.NotNull(Find("HiredImg_1"));
         // The quest "员工达到2名" counts the staff.
         Assert.Equal(2, SqlInt("select process from main_quest_total where id = 2"));
+
+        // A hired candidate is not hired again, though gold and a slot are left.
+        Click("HireBtn_1");
+        Assert.Equal((2, gold - price), (Employees, (long)Gold));
     }
 
     [Fact]
