@@ -210,6 +210,7 @@ public class MainUIStarter : MonoBehaviour
             ByteDance.Union.LGSDKCore.Init(lgInitSuccessInfo =>
             {
                 Debug.Log("deviceID = " + lgInitSuccessInfo.DeviceID + "--installID =  " + lgInitSuccessInfo.InstallID + "--ssID = " + lgInitSuccessInfo.SsID + "--userUniqueID=" + lgInitSuccessInfo.UserUniqueID);
+                InitSDKData();
             }, OnCoreInitFail);
         }
         if (errorCode == -1)
