@@ -60,8 +60,6 @@ public class MessageBox4InvitCodeWnd : BaseUI
                      Defines.invitcodereward = response.reward;
                  }
              }
-         }
-        );
 
 
         if (codeCate != null && codeCate.Length > 1)
@@ -76,6 +74,8 @@ public class MessageBox4InvitCodeWnd : BaseUI
             Defines.isInvitcodesuccess = false;
         }
         Singleton_UI<UIManager>.Instance.CloseUI(EnumUIType.MessageBox4InvitCodeWnd);
+         }
+        );
     }
 
 
