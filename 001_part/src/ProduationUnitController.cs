@@ -381,14 +381,15 @@ public class ProductionUnitClickHandler : MonoBehaviour
                 int indexInt = -1;
                 for (int i = 0; i < TimeManageController.Instance._currentALLUserProdutionunitData.Count; i++)
                 {
-                    if (commmunit_build_num == TimeManageController.Instance._currentALLUserProdutionunitData[i].commmunity_build_num)
+                    if (communit_Id == TimeManageController.Instance._currentALLUserProdutionunitData[i].community_num &&
+                        commmunit_build_num == TimeManageController.Instance._currentALLUserProdutionunitData[i].commmunity_build_num)
                     {
                         indexInt = i;
                     }
                 }
 
-                // indexInt keeps the last entry with this build number, matching on build number
-                // only. The UI receives it as a 1-based index, and 0 if none matched.
+                // indexInt keeps the entry with this community and build number. The UI receives
+                // it as a 1-based index, and 0 if none matched.
                 _mainUIscript.OpenSheshiClick(indexInt + 1);
             }
 
@@ -498,7 +499,7 @@ public class ProductionUnitClickHandler : MonoBehaviour
                     _mainUIscript.onBuildClick(i + 1);
                     AudioController.Instance.SoundPlay(AudioPlayerName.BuilldingLevelup, 0.8f);
                     //更换特殊升级后的建筑预制物
-                    if (!levelDAO.baseProDao.build_prefab_name.Equals(BeforebaseProdutionunitDAO.build_prefab_name))
+                    if (commmunit_build_num != 1 && !levelDAO.baseProDao.build_prefab_name.Equals(BeforebaseProdutionunitDAO.build_prefab_name))
                     {
                         StartCoroutine(ChangeBuildLook());
                     }
@@ -520,6 +521,7 @@ public class ProductionUnitClickHandler : MonoBehaviour
         ChangeTotalBuildingState(BuildingState.BuildingRunning);
         cdStart = false;
         isBuildBreak = false;
+        StartCoroutine(CheckCoinSpwan());
     }
 
     /// <summary>
@@ -946,12 +948,16 @@ public class ProductionUnitClickHandler : MonoBehaviour
                         SingleInstance<UserProductionunitDataTool>.Instance.UpdateSingleBuildSpecialState(TimeManageController.Instance._currentALLUserProdutionunitData[i]);
                     }
 
-                    // Saved income is recomputed from real elapsed time since the last pickup and
+                    // Saved income is recomputed from real elapsed time since the last pickup,
+                    // except while broken or fixing, when the frozen income is kept. It is
                     // truncated to int.
                     if (incomeNum > 0)
                     {
-                        var diffTime = GlobalGameTime.GetComponent<InternetTimeHelper>().RealTimeDiff(coinpickup_time);
-                        incomeNum = diffTime * baseProdutionunitDAO.productivity;
+                        if (cureBDstate != BuildingState.BuildingBreak && cureBDstate != BuildingState.BuildingFixing)
+                        {
+                            var diffTime = GlobalGameTime.GetComponent<InternetTimeHelper>().RealTimeDiff(coinpickup_time);
+                            incomeNum = diffTime * baseProdutionunitDAO.productivity;
+                        }
                         TimeManageController.Instance._currentALLUserProdutionunitData[i].quit_income = (int)incomeNum;
                         SingleInstance<UserProductionunitDataTool>.Instance.SaveIncomeByCommIdAndBuildId((int)incomeNum, TimeManageController.Instance._currentALLUserProdutionunitData[i].community_num, TimeManageController.Instance._currentALLUserProdutionunitData[i].commmunity_build_num);
                     }
