@@ -61,8 +61,8 @@ public class QuestWinUIWnd : BaseUI
             Btn_GetReward.gameObject.SetActive(false);
             Btn_Go.gameObject.SetActive(true);
             // Listeners are added on each call, so calling InitData again stacks extra handlers on
-            // Btn_GetReward.
-            Btn_GetReward.onClick.AddListener(CloseUI);
+            // the buttons.
+            Btn_Go.onClick.AddListener(CloseUI);
         }
         if (mqtDAO.is_complete == 1)
         {
