@@ -469,7 +469,7 @@ public class ReviewUIWnd : BaseUI
                 if (!string.IsNullOrEmpty(model) && !string.IsNullOrWhiteSpace(model))
                 {
                     //从功能角色摆放列队中，销毁存在的角色对象
-                    for (int t = 0; t < currentRoleArray.Count; t++)
+                    for (int t = 0; i == 0 && t < currentRoleArray.Count; t++)
                     {
                         Destroy(currentRoleArray[t]);
                         currentRoleArray.RemoveAt(t);
@@ -568,12 +568,12 @@ public class ReviewUIWnd : BaseUI
                 {
                     LevelTotalReward.Add(baseReviewDao.btnRewardDatas[i]);
                     // Resident id 99999 marks a gold row rather than an affection row. The amount
-                    // added is read from row 0.
+                    // added is read from that row.
                     if (baseReviewDao.btnRewardDatas[i].ResidentId.Equals("99999"))
                     {
                         TimeManageController.Instance.CurrentUserData.user_gold = (
                             TimeManageController.Instance.CurrentUserData.user_gold +
-                            int.Parse(baseReviewDao.btnRewardDatas[0].ResidentAffectionChange));
+                            int.Parse(baseReviewDao.btnRewardDatas[i].ResidentAffectionChange));
                     }
 
                     else
@@ -582,6 +582,8 @@ public class ReviewUIWnd : BaseUI
                         // row it is favorat_1 under the middle role. With two rows it is favorat_1
                         // for row i and favorat_2 for row i+1.
                         int size = baseReviewDao.btnRewardDatas.Count;
+                        if (size == 2 && i == 1 && !baseReviewDao.btnRewardDatas[0].ResidentId.Equals("99999"))
+                            continue;
 
                         if (size == 1)
                         {
@@ -604,11 +606,10 @@ public class ReviewUIWnd : BaseUI
                                 loveChange.transform.GetChild(0).GetComponent<ParticleSystem>().Play();
                                 loveChange.transform.GetChild(1).GetComponent<TextMeshProUGUI>().text =
                                     "好感度" + "-" + num.ToString();
-                                // UpdateUserCitizen gets the unsigned amount in both the "-" and
-                                // "+" branches.
+                                // UpdateUserCitizen gets the signed amount: its negative here.
                                 if (TimeManageController.Instance != null)
                                 {
-                                    TimeManageController.Instance.UpdateUserCitizen(num, witch);
+                                    TimeManageController.Instance.UpdateUserCitizen(-num, witch);
                                 }
                             }
 
@@ -653,7 +654,7 @@ public class ReviewUIWnd : BaseUI
                                     "好感度" + "-" + num.ToString();
                                 if (TimeManageController.Instance != null)
                                 {
-                                    TimeManageController.Instance.UpdateUserCitizen(num, witch);
+                                    TimeManageController.Instance.UpdateUserCitizen(-num, witch);
                                 }
                             }
 
@@ -680,7 +681,7 @@ public class ReviewUIWnd : BaseUI
                             var dos = GetTransform(role_pos_M.transform, "favorat_2").gameObject;
                             int nextVal = i + 1;
                             // The second row is handled here while the loop is still on the first
-                            // row, then handled again when i reaches it.
+                            // row.
                             if (nextVal < baseReviewDao.btnRewardDatas.Count)
                             {
                                 string dos_Operation =
@@ -701,7 +702,7 @@ public class ReviewUIWnd : BaseUI
                                         "好感度" + "-" + num.ToString();
                                     if (TimeManageController.Instance != null)
                                     {
-                                        TimeManageController.Instance.UpdateUserCitizen(num, witch);
+                                        TimeManageController.Instance.UpdateUserCitizen(-num, witch);
                                     }
                                 }
 
@@ -837,13 +838,15 @@ public class ReviewUIWnd : BaseUI
                     {
                         TimeManageController.Instance.CurrentUserData.user_gold = (
                             TimeManageController.Instance.CurrentUserData.user_gold +
-                            int.Parse(baseReviewDao.btnRewardDatas[0].ResidentAffectionChange));
+                            int.Parse(baseReviewDao.btnRewardDatas[i].ResidentAffectionChange));
                     }
 
                     else
                     {
                         //随着type进来的可能是父级Transform，也可能是具体人。注意数量。
                         int size = baseReviewDao.btnRewardDatas.Count;
+                        if (size == 2 && i == 1 && !baseReviewDao.btnRewardDatas[0].ResidentId.Equals("99999"))
+                            continue;
 
                         if (size == 1)
                         {
@@ -865,7 +868,7 @@ public class ReviewUIWnd : BaseUI
                                     "好感度" + "-" + num.ToString();
                                 if (TimeManageController.Instance != null)
                                 {
-                                    TimeManageController.Instance.UpdateUserCitizen(num, witch);
+                                    TimeManageController.Instance.UpdateUserCitizen(-num, witch);
                                 }
                             }
 
@@ -910,7 +913,7 @@ public class ReviewUIWnd : BaseUI
                                     "好感度" + "-" + num.ToString();
                                 if (TimeManageController.Instance != null)
                                 {
-                                    TimeManageController.Instance.UpdateUserCitizen(num, witch);
+                                    TimeManageController.Instance.UpdateUserCitizen(-num, witch);
                                 }
                             }
 
@@ -956,7 +959,7 @@ public class ReviewUIWnd : BaseUI
                                         "好感度" + "-" + num.ToString();
                                     if (TimeManageController.Instance != null)
                                     {
-                                        TimeManageController.Instance.UpdateUserCitizen(num, witch);
+                                        TimeManageController.Instance.UpdateUserCitizen(-num, witch);
                                     }
                                 }
 
@@ -1851,7 +1854,8 @@ public class ReviewUIWnd : BaseUI
             // When the same speaker talks twice in a row, that speaker's bubble is rebuilt from
             // the Position prefab. When the speaker changes, the other bubble gets the "gray"
             // trigger and the current one is reused or created.
-            if (Player_Conv_GO != null && lastReviewDao != null && lastReviewDao.conversionData.ConverRole.Equals("P"))
+            if (Player_Conv_GO != null && lastReviewDao != null && lastReviewDao.conversionData.ConverRole != null &&
+                lastReviewDao.conversionData.ConverRole.Equals("P"))
             {
                 Player_Conv_GO.GetComponent<Image>().DOFade(0, 0.5f);
                 Destroy(Player_Conv_GO);
@@ -1862,6 +1866,7 @@ public class ReviewUIWnd : BaseUI
                 Player_Conv_GO.transform.GetComponentInChildren<Text>().text = baseReviewDao.conversionData.Text;
             }
             else if (Player_Conv_GO != null && lastReviewDao != null &&
+                     lastReviewDao.conversionData.ConverRole != null &&
                      lastReviewDao.conversionData.ConverRole.Equals("N"))
             {
                 if (NPC_Conv_GO != null)
