@@ -1039,7 +1039,7 @@ public class RookieGuideUIWnd : BaseUI
         }
         
         // 拆分去掉点击时的结束，但是后续说话还是要用
-        if (baseRookieGuideDao.objType != 12 && baseRookieGuideDao.objType !=20 && baseRookieGuideDao.objType != 4)
+        else if (baseRookieGuideDao.objType != 12 && baseRookieGuideDao.objType !=20 && baseRookieGuideDao.objType != 4)
         {
             var _newDAO = SingleInstance<UserRookieGuideDataTool>.Instance.UpdateConversionStep();
             baseRookieGuideDao = _newDAO;
@@ -1111,6 +1111,8 @@ public class RookieGuideUIWnd : BaseUI
 
     IEnumerator WaitLeftRightStep()
     {
+        SelectionBtnGroup.transform.Find("select_btn_1").GetComponent<Button>().onClick.RemoveListener(SpecialBtnClick);
+        SelectionBtnGroup.transform.Find("select_btn_2").GetComponent<Button>().onClick.RemoveListener(SpecialBtnClick);
         yield return new WaitForSeconds(1.0f);
         SelectionBtnGroup.transform.Find("select_btn_1").GetComponent<Button>().onClick.AddListener(SpecialBtnClick);
         SelectionBtnGroup.transform.Find("select_btn_2").GetComponent<Button>().onClick.AddListener(SpecialBtnClick);
