@@ -228,6 +228,12 @@ public class TinyGameEventCenter : MonoBehaviour
             case TinyGameEventType.quarrel :
                 quarrelCount = Mathf.Max(0, quarrelCount - 1);
                 break;
+            case TinyGameEventType.horticulture :
+                horticultureCount = Mathf.Max(0, horticultureCount - 1);
+                break;
+            case TinyGameEventType.guard :
+                guardCount = Mathf.Max(0, guardCount - 1);
+                break;
             default:
                 break;
         }
