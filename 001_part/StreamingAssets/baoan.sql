@@ -168,8 +168,6 @@ INSERT INTO base_employe_config VALUES
 (6, 6, 600, 60), (7, 7, 700, 70), (8, 8, 800, 80), (9, 9, 900, 90), (10, 10, 1000, 100);
 CREATE TABLE user_employe (id INTEGER PRIMARY KEY, employ_name TEXT, employ_level INTEGER, community_id INTEGER, hire_state INTEGER, dispatch_num INTEGER, employ_rating INTEGER, special_type TEXT, icon TEXT, slogan TEXT, lvup_money INTEGER, lvup_exp INTEGER);
 INSERT INTO user_employe VALUES (1, '小王', 1, 1, 1, 0, 2, '4;2', 'employe_01', '修水管我最在行。', 100, 10);
--- Named only by UserEmployerDataTool.FindAllUserEmploye; columns as its reader reads them
-CREATE TABLE User_employer (id INTEGER PRIMARY KEY, employ_name TEXT, employ_level INTEGER, community_id INTEGER, hire_state INTEGER, dispatch_num INTEGER, employ_rating INTEGER, special_type TEXT, icon TEXT, slogan TEXT, lvup_money INTEGER, lvup_exp INTEGER);
 -- The hiring window's three cards; eid 0 = draw new candidates
 CREATE TABLE user_employe_hireui (id INTEGER PRIMARY KEY, eid INTEGER, is_hired INTEGER, refresh_time TEXT);
 INSERT INTO user_employe_hireui VALUES (1, 0, 0, ''), (2, 0, 0, ''), (3, 0, 0, '');

@@ -12,8 +12,8 @@ public class UserEmployerDataTool : SingleInstance<UserEmployerDataTool>
     //职员-用户-获得所有职员数据
     public List<UserEmployerDAO> FindAllUserEmploye()
     {
-        // Queries User_employer, while every other method here uses user_employe.
-        sql = "select * from User_employer";
+        // Queries user_employe, like every other method here.
+        sql = "select * from user_employe";
         List<UserEmployerDAO> list_ue = new List<UserEmployerDAO>();
         UserEmployerDAO ue = null;
 
