@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using Mono.Data.Sqlite;
 using UnityEngine;
 
@@ -117,8 +118,8 @@ public class UserProductionunitDataTool : SingleInstance<UserProductionunitDataT
         sql = "update user_produtionunit set " +
               $"build_state = {(int)_ap.buildingSpecialEventDAO.buildingState} , " +
               $"level = {_ap.level} ," +
-              $"building_countdown = {_ap.building_countdown} ," +
-              $"fix_time = {_ap.singleFixEventDAO.fix_time} , " +
+              $"building_countdown = {_ap.building_countdown.ToString(CultureInfo.InvariantCulture)} ," +
+              $"fix_time = {_ap.singleFixEventDAO.fix_time.ToString(CultureInfo.InvariantCulture)} , " +
               $"quit_income = {_ap.quit_income} " +
               $"where community_num={_ap.community_num} and commmunity_build_num ={_ap.commmunity_build_num};";
         Debug.Log(sql);
@@ -132,8 +133,8 @@ public class UserProductionunitDataTool : SingleInstance<UserProductionunitDataT
     /// </summary>
     /// <param name="_ap"></param>
     public void UpdateALLUserProduction(List<UserProdutionunitDAO> _ap) {
-        // Each row gets at most one statement; when singleFixEventDAO is set, the second statement
-        // replaces the first, so building_countdown and fix_time are only written when it is null.
+        // Each row gets at most one statement; the shorter second statement is only built when the
+        // full update is not, so building_countdown and fix_time are kept for those states.
         for (int i = 0; i < _ap.Count; i++) {
             // Only break, fixing and special-updating states build the full update; for other
             // states sql can still hold the text from the previous item or an earlier call and is
@@ -144,20 +145,20 @@ public class UserProductionunitDataTool : SingleInstance<UserProductionunitDataT
                 sql = "update user_produtionunit set " +
                       $"build_state = {(int)_ap[i].buildingSpecialEventDAO.buildingState} , " +
                       $"level = {_ap[i].level} ," +
-                      $"building_countdown = {_ap[i].building_countdown} ," +
-                      $"fix_time = {_ap[i].singleFixEventDAO.fix_time} , " +
+                      $"building_countdown = {_ap[i].building_countdown.ToString(CultureInfo.InvariantCulture)} ," +
+                      $"fix_time = {_ap[i].singleFixEventDAO.fix_time.ToString(CultureInfo.InvariantCulture)} , " +
                       $"fix_event_id = {_ap[i].buildingSpecialEventDAO.eventId} ," +
-                      $"triger_time = {_ap[i].singleFixEventDAO.triger_time} ," +
+                      $"triger_time = {_ap[i].singleFixEventDAO.triger_time.ToString(CultureInfo.InvariantCulture)} ," +
                       $"quit_income = {_ap[i].quit_income} " +
                       $"where community_num={_ap[i].community_num} and commmunity_build_num ={_ap[i].commmunity_build_num};";
             }
             
             // GetUPDAO always sets singleFixEventDAO, so for rows read from the database this
-            // branch always runs.
-            if (_ap[i].singleFixEventDAO != null) {
+            // branch runs whenever the full update above was not built.
+            else if (_ap[i].singleFixEventDAO != null) {
                 sql = "update user_produtionunit set " +
                       $"build_state = {(int)_ap[i].buildingSpecialEventDAO.buildingState} , " +
-                      $"triger_time = {_ap[i].singleFixEventDAO.triger_time} ," +
+                      $"triger_time = {_ap[i].singleFixEventDAO.triger_time.ToString(CultureInfo.InvariantCulture)} ," +
                       $"fix_event_id = {_ap[i].buildingSpecialEventDAO.eventId} ," +
                       $"level = {_ap[i].level} ," +
                       $"quit_income = {_ap[i].quit_income} "+
