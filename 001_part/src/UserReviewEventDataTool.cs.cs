@@ -173,12 +173,12 @@ public class UserReviewEventDataTool : SingleInstance<UserReviewEventDataTool> {
         }
 
         // The query has LIMIT 1 on the result row, not on the count, so two or more completed rows
-        // give a count above 1 and the result stays false.
+        // give a count above 1, which still counts as contained.
         if (count == 0) {
             result = false;
         }
 
-        if (count == 1) {
+        if (count >= 1) {
             result = true;
         }
 
