@@ -116,8 +116,8 @@ public class employescrollCell : MonoBehaviour
         List<string> baseTypeList = SingleInstance<BaseEmployerDataTool>.Instance.ParseStringData(baseEmployDAO.special_type);
 
 
-        // The user's skill count decides how many slots stay visible; with 0 or more than 3 skills
-        // no slot is hidden, none unlocked, and nothing here runs.
+        // The user's skill count decides how many slots stay visible; with 4 skills no slot is
+        // hidden, and with 0 or more than 4 none is hidden, none unlocked, and nothing here runs.
         if (userTypeList.Count == 1)
         {
             WorkerSkill2.SetActive(false);
@@ -135,6 +135,15 @@ public class employescrollCell : MonoBehaviour
         {
             WorkerSkill3.SetActive(false);
             WorkerSkill4.SetActive(false);
+            int state = DecideObjState(unlockLevelList, _ueDAO.employ_level);
+            for (int i = 0; i < state; i++)
+            {
+                ChangeObjActiveState(_spTypeImgList[i]);
+                ChangeSPTypeImg(_spTypeImgList[i], int.Parse(baseTypeList[i]));
+            }
+        }
+        if (userTypeList.Count == 4)
+        {
             int state = DecideObjState(unlockLevelList, _ueDAO.employ_level);
             for (int i = 0; i < state; i++)
             {
