@@ -327,9 +327,9 @@ using ProtoBuf;
 				case 294: return Read((lorlania.SattleBaseMapPveResponse)value, source);
 				case 295: return Read((lorlania.SendEmailRequest)value, source);
 				case 296: return Read((lorlania.Server)value, source);
-				// Key 297 alone goes to _297, and value is passed on uncast. Unlike every other
+				// Key 297 alone goes to ReadServiceEnum, and value is passed on uncast. Unlike every other
 				// key, no type check on value is made for it in this method.
-				case 297: return _297(value, source);
+				case 297: return ReadServiceEnum(value, source);
 				case 298: return Read((lorlania.Settle)value, source);
 				case 299: return Read((lorlania.Shop)value, source);
 				case 300: return Read((lorlania.ShopRecord)value, source);

@@ -10,7 +10,7 @@ public sealed partial class MessageCommand : ProtoBuf.Meta.TypeModel
     /// Reads a ServiceEnum from the stream. The object signature means the current value arrives
     /// boxed and the result is returned boxed.
     /// </summary>
-    internal static object _297(object value, ProtoReader reader)
+    internal static object ReadServiceEnum(object value, ProtoReader reader)
     {
         // A null value means there is no current value. In that case default(ServiceEnum), the
         // enum value whose underlying number is 0, goes to Read instead. That value is passed even
@@ -44,7 +44,7 @@ public sealed partial class MessageCommand : ProtoBuf.Meta.TypeModel
         // Entries run in alphabetical order of type name, ignoring case, and the indices are dense
         // from 0 to 367. Putting a new type in its alphabetical place shifts the index of every
         // type after it. Anything keyed to an index has to move with it, such as ServiceEnum at
-        // 297, which _297 reads. Dictionary.Add throws when a type is listed twice, but it accepts
+        // 297, which ReadServiceEnum reads. Dictionary.Add throws when a type is listed twice, but it accepts
         // two types with the same index, so the numbers stay unique only by hand.
         dictionary.Add(typeof(lorlania.Achievement), 0);
         dictionary.Add(typeof(lorlania.AchievementBox), 1);
@@ -343,7 +343,7 @@ public sealed partial class MessageCommand : ProtoBuf.Meta.TypeModel
         dictionary.Add(typeof(lorlania.SattleBaseMapPveResponse), 294);
         dictionary.Add(typeof(lorlania.SendEmailRequest), 295);
         dictionary.Add(typeof(lorlania.Server), 296);
-        // ServiceEnum is an enum among message types, and _297 reads it. If this entry's index
+        // ServiceEnum is an enum among message types, and ReadServiceEnum reads it. If this entry's index
         // changes, check that the pairing still holds.
         dictionary.Add(typeof(lorlania.ServiceEnum), 297);
         dictionary.Add(typeof(lorlania.Settle), 298);

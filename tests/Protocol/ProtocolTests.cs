@@ -79,7 +79,7 @@ public class ProtocolTests
             Assert.IsType(type, clone);
             AssertSame(filled, clone, type.Name);
         }
-        // The enum has its own key too: Write(ServiceEnum) and _297.
+        // The enum has its own key too: Write(ServiceEnum) and ReadServiceEnum.
         Assert.Equal(ServiceEnum.LoginHandler, Parse<ServiceEnum>(Bytes(ServiceEnum.LoginHandler)));
     }
 
