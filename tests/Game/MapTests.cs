@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The map and its buildings (jobs J4-J9), as the start gives the map prefab its content; taps go
+/// The map and its buildings, as the start gives the map prefab its content; taps go
 /// through the SwipeHandler panel.
 /// </summary>
 public class MapTests : GameTest
