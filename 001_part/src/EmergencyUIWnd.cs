@@ -1150,9 +1150,6 @@ public class EmergencyUIWnd : BaseUI
                 if (currentRoleArray.Count > 0)
                 {
                     FavorabilityEffectPoint[] tmpPoint = currentRoleArray[0].transform.GetComponentsInChildren<FavorabilityEffectPoint>();
-                }
-                if (currentRoleArray.Count > 0)
-                {
                     int _affectChangeNum = baseReviewDao.btnRewardDatas.Count;
                     if (_affectChangeNum == 1)
                     {
