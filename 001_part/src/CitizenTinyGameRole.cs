@@ -46,6 +46,11 @@ public class CitizenTinyGameRole : MonoBehaviour
         get => _currentEventType;
         set => _currentEventType = value;
     }
+
+    public string PrefabName
+    {
+        get => _prefabName;
+    }
     
     #region 跑动
 

@@ -250,9 +250,16 @@ public class EmployFireandLvupWnd : BaseUI {
         // reopened, so the reopened list no longer contains them.
         SingleInstance<UserEmployerDataTool>.Instance.DeleteEmployeOnUser(curUEDao.employ_name);
         SingleInstance<UserMapMissionRecordDataTool>.Instance.DeleteByPrefabAnimName(curUEDao.employ_name);
-        // This removes the first child under the map's bornpoint. That object is assumed to be the
-        // one for this employee.
-        Destroy(GameObject.FindGameObjectWithTag("BigMap").transform.Find("bornpoint").GetChild(0).gameObject);
+        // This removes the roles under the map's bornpoint that wear this employee's prefab
+        // animation, the skin his map mission records spawn him with.
+        string prefabAnimName = SingleInstance<BaseEmployerDataTool>.Instance.FindByEmployeName(curUEDao.employ_name).prefab_animation_name;
+        foreach (CitizenTinyGameRole role in GameObject.FindGameObjectWithTag("BigMap").transform.Find("bornpoint").GetComponentsInChildren<CitizenTinyGameRole>())
+        {
+            if (role.PrefabName == prefabAnimName)
+            {
+                Destroy(role.gameObject);
+            }
+        }
         _mainUI.SetDepartmentReddot();
         _mainUI.ResetAndOpenYuangong();
         Singleton_UI<UIManager>.instance.CloseUI(EnumUIType.EmployFireandLvupWnd);

@@ -172,6 +172,21 @@ public class StaffTests : GameTest
         Assert.Equal(0, Slots("employescrollCell(Clone)"));
     }
 
+    [Fact]
+    public void FiringAnEmployeeTakesOnlyHisOwnRoleOffTheMap()
+    {
+        Start();
+        Sql("insert into user_employe values (2, '老张', 1, 1, 1, 0, 1, '1', 'employe_02', '干活踏实，从不偷懒。', 100, 10)");
+        Sql("insert into user_mapmission_record (map_mission_type, prefab_anim_name, user_employe_name, lanwei, user_employe_id) values (1, 'worker_02', '老张', 11, 2), (1, 'worker_01', '小王', 10, 1)");
+        Login();
+        Click("OpenYuangong");
+        Click("employescrollCell(Clone)");
+        Click("FireBtn");
+
+        Assert.Equal("老张", Sql("select group_concat(employ_name) from user_employe"));
+        Assert.Equal("worker_02", Assert.Single(Roles()).PrefabName);
+    }
+
     /// <summary>Past the department guide, the department tab is open.</summary>
     void LoginWithDepartments()
     {
