@@ -266,6 +266,9 @@ namespace DG.Tweening
             };
         });
 
+        // Stops the tweens on the target where they stand, without their OnComplete.
+        public static int DOKill(this Component target) => Tween.running.RemoveAll(t => ReferenceEquals(t.target, target));
+
         // The tweens here always play, so this counts those on the target.
         public static int DOPlayForward(this Component target) => Tween.running.Count(t => ReferenceEquals(t.target, target));
     }

@@ -1338,7 +1338,7 @@ public class MainUIWnd : BaseUI
             if (_curHour >= 17.99)
             {
                 Debug.Log("day end");
-                StopCoroutine(RotateToTargetAngle());
+                Sun.transform.DOKill();
                 // Resets the sun to 0 degrees for the next day. The new day number is displayed
                 // before the review count for the previous day is checked.
                 Sun.transform.eulerAngles = new Vector3(0, 0, 0);
@@ -1367,13 +1367,15 @@ public class MainUIWnd : BaseUI
 
         if (gameTimeState == GameTimeState.GameTimePeause)
         {
-            StopCoroutine(RotateToTargetAngle());
+            Sun.transform.DOKill();
         }
 
-        // Every switch back to normal starts a new rotation tween. That tween measures the
-        // remaining arc from the sun's current angle.
-        if (gameTimeState == GameTimeState.OnNormal)
+        // A pause stops the sun's tween, so every switch back to normal, and every resume, starts
+        // a new one in place of any still running. That tween measures the remaining arc from the
+        // sun's current angle.
+        if (gameTimeState == GameTimeState.OnNormal || gameTimeState == GameTimeState.GameTimeStart)
         {
+            Sun.transform.DOKill();
             StartCoroutine(RotateToTargetAngle());
         }
     }

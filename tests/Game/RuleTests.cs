@@ -57,14 +57,19 @@ public class RuleTests : GameTest
         StandIn.RunFor(10f);
         Assert.Equal(10 / secondsPerGameHour, clock.Global_GameHour - hour, 2);
 
+        // The sun turns with the clock: it stands while paused and goes on after the restart.
+        Transform sun = Find("MainUIWnd(Clone)/Sun").transform;
         clock.GameTimePeause();
         double paused = clock.GetCurrentSec();
+        float angle = sun.eulerAngles.z;
         StandIn.RunFor(10f);
         Assert.Equal(paused, clock.GetCurrentSec());
+        Assert.Equal(angle, sun.eulerAngles.z);
 
         clock.GameTimeReStart();
         StandIn.RunFor(1f);
         Assert.True(clock.GetCurrentSec() > paused);
+        Assert.NotEqual(angle, sun.eulerAngles.z);
     }
 
     class CountingModule : BaseModule
