@@ -2391,8 +2391,7 @@ public class MainUIWnd : BaseUI
                     TimeManageController.Instance._currentALLUserProdutionunitData[onBuildScrollClickId - 1].level = TimeManageController.Instance._currentALLUserProdutionunitData[onBuildScrollClickId - 1].level + 1;
                     TimeManageController.Instance.CurrentUserData.user_gold = TimeManageController.Instance.CurrentUserData.user_gold - curBaseMoreInfoDao.baseProDao.levelmoney;
                     RefreshCurrency();
-                    // The level data is looked up with community 1, not _curCuoId.
-                    BaseProdutionunitDAO curBaseProduator = SingleInstance<BaseProdutionunitDataTool>.Instance.FindByCommunitData(1, _commid, TimeManageController.Instance._currentALLUserProdutionunitData[onBuildScrollClickId - 1].level);
+                    BaseProdutionunitDAO curBaseProduator = SingleInstance<BaseProdutionunitDataTool>.Instance.FindByCommunitData(_curCuoId, _commid, TimeManageController.Instance._currentALLUserProdutionunitData[onBuildScrollClickId - 1].level);
                     TimeManageController.Instance.UserEXPUpdate(curBaseProduator.special_exp);
                     int tempExp1 = curBaseProduator.special_exp;
 
